@@ -1,0 +1,52 @@
+namespace IXNEDEX.Selnotor.API.Models.Authorization.Global {
+    /// <summary>
+    /// Numbers are sent and stored as rights, so never renumber; add new rights at the end, after
+    /// 44.
+    /// </summary>
+    public enum GlobalUserRightEnum {
+        Import_Dat_Z_IXNEDEX_Do_IXNEDEX_Selnotor = 1,
+        Okno_Sledovani_HTTP_Provozu = 2,
+        Okno_Csv_Seznam_Uzivatelu_Na_Stavbe = 3,
+        Testovani_Podepisovac = 4,
+        Nepodepsane_Zaznamy_Libovolneho_Deniku = 5,
+        Podepsane_Zaznamy_Libovolneho_Deniku = 6,
+        Certifikaty_INSERT_Certifikat_S_Cizim_Jmenem = 7,
+        Certifikaty_Uzivatelu_SELECT = 8,
+        Opravneni_Uzivatelu_SELECT = 9,
+        User_Rights_SELECT = 10,
+        Zaznamy_Podepsani_Zaznamu_SELECT = 11,
+        Log_In_As_Another_User = 12,
+        Users_SELECT = 13,
+        Stavby_A_Stavebni_Objekty_SELECT = 14,
+        Skip_Kontrola_Oboru_Autorizace_CKAIT_Pro_Podepsani_Zaznamu_Na_Rade_SO = 15,
+        Skip_Kontrola_Typu_Opravneni_Pro_Roli_Pro_Podpis_Zaznamu = 16,
+        Role_Povinne_Typy_Opravneni_SELECT = 17,
+        Role_Povinne_Typy_Opravneni_UPDATE = 18,
+        Roles_SELECT = 19,
+        Global_Roles_SELECT = 20,
+        Stitky_Vsech_Uzivatelu_SELECT = 21,
+        Geodeticke_Protokoly_Vsech_Uzivatelu_SELECT = 22,
+        Povolene_Rady_SO_Pro_Podpis_Zaznamu_Pro_Obory_Autorizace_CKAIT_SELECT = 23,
+        Povolene_Rady_SO_Pro_Podpis_Zaznamu_Pro_Obory_Autorizace_CKAIT_UPDATE = 24,
+        Global_Roles_INSERT = 25,
+        Global_Roles_UPDATE = 26,
+        Global_Roles_DELETE = 27,
+        User_Global_Rights_UPDATE = 28,
+        Roles_UPDATE = 29,
+        FIRMY_ADMINISTRACE_MENU_BUTTON = 30,
+        FIRMY_INSERT = 31,
+        FIRMY_UPDATE = 32,
+        FIRMY_DELETE = 33,
+        KATEGORIE_TYPU_STROJE_ADMINISTRACE_MENU_ITEM = 34,
+        KATEGORIE_TYPU_STROJE_INSERT = 35,
+        KATEGORIE_TYPU_STROJE_UPDATE = 36,
+        KATEGORIE_TYPU_STROJE_DELETE = 37,
+        ROLE_NASTAVENI_POVOLENYCH_TYPU_FIDIC = 38,
+        ROLE_NASTAVENI_POVOLENYCH_TYPU_UCASTNIKU_VYSTAVBY = 39,
+        User_Global_Rights_SELECT = 40,
+        TYPY_FIRMY_ADMINISTRACE_MENU_BUTTON = 41,
+        TYP_FIRMY_INSERT = 42,
+        TYP_FIRMY_UPDATE = 43,
+        TYP_FIRMY_DELETE = 44
+    }
+}

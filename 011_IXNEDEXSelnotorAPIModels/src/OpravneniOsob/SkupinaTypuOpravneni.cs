@@ -1,0 +1,8 @@
+namespace IXNEDEX.Selnotor.API.Models.OpravneniOsob;
+
+using global::Selnotor.Core.Models;
+
+public class SkupinaTypuOpravneni:
+    NamedEntity
+{
+}

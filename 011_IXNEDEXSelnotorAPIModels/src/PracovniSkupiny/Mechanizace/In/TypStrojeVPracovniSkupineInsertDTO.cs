@@ -1,0 +1,4 @@
+namespace IXNEDEX.Selnotor.API.Models.PracovniSkupiny.Mechanizace.In;
+
+public class TypStrojeVPracovniSkupineInsertDTO:
+    TypStrojeVPracovniSkupineInputBaseDTO;

@@ -1,0 +1,4 @@
+namespace IXNEDEX.Selnotor.API.Models.PracovniSkupiny.Pracovnici.In;
+
+public class OsobaVPracovniSkupineInsertDTO :
+    OsobaVPracovniSkupineInputBaseDTO;

@@ -1,0 +1,6 @@
+namespace IXNEDEX.Selnotor.API.Models.PracovniSkupiny.Pracovnici.In;
+
+public class PracovnikInsertDTO:
+    PracovnikBaseDTO
+{
+}

@@ -1,0 +1,15 @@
+using IXNEDEX.Selnotor.API.Models.Shared.Cuzk.Base;
+
+namespace IXNEDEX.Selnotor.API.Models.Shared.Cuzk
+{
+    /// <summary>
+    /// Municipality with ID, name and official code only.
+    /// </summary>
+    public class ObecSimple : CuzkEntityBase
+    {
+        public override int ID { get; set; }
+        public override string Nazev { get; set; }
+
+        public override int CuzkKod { get; set; }
+    }
+}

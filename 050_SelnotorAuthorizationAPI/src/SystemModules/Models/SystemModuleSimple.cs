@@ -1,0 +1,11 @@
+namespace Selnotor.Authorization.API.SystemModules.Models
+{
+    using Core.Models;
+
+    /// <summary>
+    /// Model evidující jednoduchý systémový modul.
+    /// </summary>
+    public class SystemModuleSimple : NamedEntity
+    {
+    }
+}

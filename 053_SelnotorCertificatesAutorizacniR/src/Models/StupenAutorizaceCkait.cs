@@ -1,0 +1,12 @@
+namespace Selnotor.Certificates.AutorizacniRazitkoCKAIT.API.Models
+{
+    /// <summary>
+    /// Each new member needs a case in GetKod and GetNazev, or those methods throw for it.
+    /// </summary>
+    public enum StupenAutorizaceCkait
+    {
+        Inzenyr,
+        Stavitel,
+        Technik
+    }
+}

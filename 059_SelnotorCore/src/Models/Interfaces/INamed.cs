@@ -1,0 +1,11 @@
+namespace Selnotor.Core.Models.Interfaces
+{
+    public interface INamed
+    {
+        /// <summary>
+        /// Holds the display name, as used by GetNames and ToString.
+        /// </summary>
+        string Nazev { get; set; }
+    }
+
+}

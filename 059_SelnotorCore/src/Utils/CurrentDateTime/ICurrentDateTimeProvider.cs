@@ -1,0 +1,13 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Selnotor.Core.Utils.CurrentDateTime
+{
+    /// <summary>
+    /// The async signature lets implementations obtain the time from an asynchronous source.
+    /// </summary>
+    public interface ICurrentDateTimeProvider
+    {
+        Task<DateTime> Get();
+    }
+}
