@@ -19,7 +19,7 @@ namespace IXNEDEX.Podepisovac.GUI
         {
             // Windows Forms timer ticking on the UI thread; Interval must be positive. Stopping
             // after the call makes the action run once.
-            Timer t = new Timer();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
             t.Interval = miliseconds;
             t.Tick += new EventHandler((object sender, EventArgs eventArg) =>
             {

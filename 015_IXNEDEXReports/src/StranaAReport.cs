@@ -2,7 +2,7 @@ namespace IXNEDEX.Reports
 {
 	using System;
 	using System.ComponentModel;
-	using Selnotor.Core.Models;
+	using global::Selnotor.Core.Models;
 	using DevExpress.DataAccess.ObjectBinding;
 	using DevExpress.XtraPrinting.Drawing;
 	using DevExpress.XtraReports.UI;

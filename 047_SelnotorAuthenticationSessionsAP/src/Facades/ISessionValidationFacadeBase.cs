@@ -1,4 +1,3 @@
-using Selnotor.Authentication.API.Models.Enums;
 using Selnotor.Authentication.Applications.API.Models;
 using Selnotor.Authentication.Sessions.API.Models.Out;
 using Selnotor.Core;

@@ -18,4 +18,9 @@ namespace Selnotor.Core.DAOs
     {
         Task<T> Get(int ID);
     }
+
+    public interface IGetDAO<T> : IGetAllDAO<T>, IGetByIDDAO<T>
+        where T : IEntity
+    {
+    }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Selnotor.Core.Models.Interfaces;
-using Selnotor.Core.Models.Users;
 
 namespace DorsaLin.API.Models.Base
 {

@@ -1,5 +1,4 @@
 using IXNEDEX.Selnotor.API.Models.Users;
-using Selnotor.Core.Models.Users;
 
 namespace DorsaLin.API.Models.Users
 {

@@ -1,7 +1,6 @@
 namespace Selnotor.Authentication.Sessions.API.Models.Out
 {
 	using global::Selnotor.Authentication.API.Models;
-	using global::Selnotor.Authentication.API.Models.Enums;
 	using global::Selnotor.Authentication.Applications.API.Models;
 	using global::Selnotor.Core.Models.Interfaces;
 	using global::System;

@@ -1,7 +1,6 @@
 namespace Selnotor.Authorization.API.Services.Roles
 {
     using Base;
-    using Core.Services.Models;
     using Core.Services;
     using Models;
     using Models.Base;

@@ -10,4 +10,11 @@ namespace Selnotor.Core.Utils.CurrentDateTime
     {
         Task<DateTime> Get();
     }
+
+    /// <summary>
+    /// Typed form, so each consumer T can be given the provider through the container.
+    /// </summary>
+    public interface ICurrentDateTimeProvider<T> : ICurrentDateTimeProvider
+    {
+    }
 }

@@ -4,7 +4,7 @@ using IXNEDEX.Selnotor.API.Models.Authorization.Normal;
 using IXNEDEX.Selnotor.GUI.OpravneniOsob.VyzadovaneTypyOpravneniProRoleProPodpis.Models;
 using System;
 using System.Linq;
-using Selnotor.Core.Mapping;
+using global::Selnotor.Core.Mapping;
 
 public class PozadovaneTypyOpravneniProRoleKPodpisuZaznamuUIModelMapper
 {

@@ -1,7 +1,7 @@
 namespace IXNEDEX.Selnotor.GUI.OpravneniOsob.VyzadovaneTypyOpravneniProRoleProPodpis.Models;
 
 using System.ComponentModel.DataAnnotations;
-using Selnotor.Core.Models;
+using global::Selnotor.Core.Models;
 
 /// <summary>
 /// Row for one permission type; ID is overridden so it can carry its own Display name.

@@ -1,0 +1,6 @@
+namespace Selnotor.Core.Models.Interfaces
+{
+    public interface INamedEntity : IEntity, INamed
+    {
+    }
+}
