@@ -27,7 +27,7 @@ internal class PodepisovacEmailExceptionReporter
         // version.
         string? threadID = AssemblyInfoHelper.GetVersion().GetSemanticVersionString();
 
-        await this.emailErrorReporter.SendErrorReportEmail(ex, userInfo: userText, threadIdForEmailSubject: threadID);
+        await this.emailErrorReporter.SendErrorReportEmail(ex, userInfo: userText, threadDescription: threadID);
     }
 
     private string? GetUserText(User? user)

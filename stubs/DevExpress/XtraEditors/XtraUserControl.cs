@@ -1,0 +1,5 @@
+// Stand-in for the vendor's DevExpress WinForms library (not the real one): only what this project uses.
+namespace DevExpress.XtraEditors
+{
+    public class XtraUserControl : UserControl { }
+}
