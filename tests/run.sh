@@ -5,6 +5,12 @@ set -e
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/IXNEDEX.Podepisovac.Tests.csproj -nologo -v q -o tests/bin
+dotnet build stubs/RestApiServer/RestApiServer.csproj -nologo -v q -o stubs/RestApiServer/bin/out
+# The server replacement on this machine; appsettings.json points the program at it.
+dotnet stubs/RestApiServer/bin/out/RestApiServer.dll --port 5080 > tests/bin/server.log 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null' EXIT
+for i in $(seq 50); do grep -q listening tests/bin/server.log && break; sleep 0.2; done
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 out=$(cd tests/bin && xvfb-run -a mono "$runner" IXNEDEX.Podepisovac.Tests.dll -noshadow -parallel none 2>&1)

@@ -2,6 +2,7 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
+using Microsoft.Extensions.Configuration;
 using Selnotor.Certificates.Timestamps.PostSignum.API;
 using Selnotor.Pdf.Signatures.API.Models.In;
 using Selnotor.Pdf.Signatures.API.Services;
@@ -11,10 +12,12 @@ namespace Selnotor.Certificates.Timestamps.PostSignum;
 public class PostSignumTimestampService : IPostSignumTimestampService
 {
     private readonly IPdfSignatureService pdfSignatureService;
+    private readonly string demoTimestampUrl;
 
-    public PostSignumTimestampService(IPdfSignatureService pdfSignatureService)
+    public PostSignumTimestampService(IPdfSignatureService pdfSignatureService, IConfiguration configuration = null)
     {
         this.pdfSignatureService = pdfSignatureService;
+        this.demoTimestampUrl = configuration?["PostSignumTimestampService:DemoTimestampUrl"] ?? "https://demo.postsignum.cz:444/DEMO-TSS/HttpTspServer/";
 
         // Register the CodePages encoding provider to support code pages like 1252, 866, etc.
         System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
@@ -164,7 +167,7 @@ public class PostSignumTimestampService : IPostSignumTimestampService
 
     public async Task ZiskatCasoveRazitkoDemo()
     {
-        string url = "https://demo.postsignum.cz:444/DEMO-TSS/HttpTspServer/";
+        string url = demoTimestampUrl;
         string login = "demoTSA";
         string password = "<password>";
         // This calls the public demo timestamp service with fixed demo credentials, and only
@@ -179,7 +182,8 @@ public class PostSignumTimestampService : IPostSignumTimestampService
 
         //// Using HttpClient to get RFC 3161 (Timestamp) from URL
         using var client = new HttpClient();
-        Rfc3161TimestampRequest request;
+        // net48 has no Rfc3161 classes, so the request and the reply go through BouncyCastle.
+        Org.BouncyCastle.Tsp.TimeStampRequest request;
         System.Net.Http.HttpResponseMessage httpResponse;
         try
         {
@@ -187,24 +191,27 @@ public class PostSignumTimestampService : IPostSignumTimestampService
             httpRequest.Headers.Authorization = authenticationHeader;
             // The hash covers fixed sample bytes, not a real document. The token only proves that
             // the server issues timestamps for this account.
-            request = Rfc3161TimestampRequest.CreateFromHash(
-                    hash: GetEmptyDataHash(HashAlgorithmName.SHA1),
-                    hashAlgorithmId: HashAlgorithmName.SHA1
-                );
+            var requestGenerator = new Org.BouncyCastle.Tsp.TimeStampRequestGenerator();
+            requestGenerator.SetCertReq(true);
+            request = requestGenerator.Generate(Org.BouncyCastle.Tsp.TspAlgorithms.Sha1,
+                    GetEmptyDataHash(HashAlgorithmName.SHA1).ToArray(),
+                    Org.BouncyCastle.Math.BigInteger.ValueOf(DateTime.Now.Ticks));
             var httpRequestContent = new ByteArrayContent(request.Encode());
             // RFC 3161 servers expect this content type on a timestamp query.
             httpRequestContent.Headers.ContentType = new MediaTypeHeaderValue("application/timestamp-query");
             httpRequest.Content = httpRequestContent;
             httpResponse = await client.SendAsync(httpRequest);
             var rfcByteResponse = await httpResponse.Content.ReadAsByteArrayAsync();
-            // ProcessResponse checks the reply against this request, including its nonce and
-            // message hash. It throws CryptographicException when they do not match, and that
-            // exception is not caught by the HttpRequestException handler below.
-            Rfc3161TimestampToken token = request.ProcessResponse(rfcByteResponse, out _);
-            System.Diagnostics.Trace.WriteLine($"Timestamp: {token.TokenInfo.Timestamp}");
-            System.Diagnostics.Trace.WriteLine($"Accuracy in microseconds: {token.TokenInfo.AccuracyInMicroseconds}");
-            System.Diagnostics.Trace.WriteLine($"Timestamp serial number: {token.TokenInfo.GetSerialNumber()}");
-            System.Diagnostics.Trace.WriteLine($"Hash algorithm: {HashAlgorithmName.FromOid(token.TokenInfo.HashAlgorithmId.ToString())}");
+            // Validate checks the reply against this request, including its nonce and message
+            // hash. It throws TspValidationException when they do not match, and that exception is
+            // not caught by the HttpRequestException handler below.
+            var response = new Org.BouncyCastle.Tsp.TimeStampResponse(rfcByteResponse);
+            response.Validate(request);
+            var token = response.TimeStampToken;
+            System.Diagnostics.Trace.WriteLine($"Timestamp: {token.TimeStampInfo.GenTime}");
+            System.Diagnostics.Trace.WriteLine($"Accuracy: {token.TimeStampInfo.Accuracy}");
+            System.Diagnostics.Trace.WriteLine($"Timestamp serial number: {token.TimeStampInfo.SerialNumber}");
+            System.Diagnostics.Trace.WriteLine($"Hash algorithm: {token.TimeStampInfo.MessageImprintAlgOid}");
 
             if (httpResponse.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {

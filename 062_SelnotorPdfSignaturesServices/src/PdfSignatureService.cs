@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using DevExpress.Office.Tsp;
 using DevExpress.Pdf;
+using Microsoft.Extensions.Configuration;
 using Selnotor.Core.Mapping;
 using Selnotor.Exceptions.Base;
 using Selnotor.Pdf.Signatures.API.Exceptions;
@@ -26,13 +27,15 @@ internal class LocalDateTimeProvider : IDateTimeProvider
 public class PdfSignatureService : IPdfSignatureService
 {
     private readonly IDateTimeProvider dateTimeProvider;
+    private readonly string testTimestampUrl;
     private const string SignatureFieldName = "SignatureField";
 
     private const int A4PaperWidthPoints = 595;
 
-    public PdfSignatureService(IDateTimeProvider dateTimeProvider)
+    public PdfSignatureService(IDateTimeProvider dateTimeProvider, IConfiguration configuration = null)
     {
         this.dateTimeProvider = dateTimeProvider;
+        this.testTimestampUrl = configuration?["PdfSignatureService:TestTimestampUrl"] ?? "https://freetsa.org/tsr";
     }
 
     public List<Selnotor.Pdf.Signatures.API.Models.PdfSignatureInfo> GetSignatures(byte[] pdf)
@@ -96,9 +99,9 @@ public class PdfSignatureService : IPdfSignatureService
         return output.ToArray();
     }
 
-    private static ITsaClient GetTestTimestampClient()
+    private ITsaClient GetTestTimestampClient()
     {
-        return new TsaClient(new Uri("https://freetsa.org/tsr"), DevExpress.Office.DigitalSignatures.HashAlgorithmType.SHA256);
+        return new TsaClient(new Uri(testTimestampUrl), DevExpress.Office.DigitalSignatures.HashAlgorithmType.SHA256);
     }
 
     private async Task AddSignatureInternal(MemoryStream input, MemoryStream output,

@@ -96,7 +96,7 @@ namespace WinForms.TreeStructureBrowser
             // 
             // iTreeStructureBrowserModelBindingSource
             // 
-            this.iTreeStructureBrowserModelBindingSource.DataSource = typeof(Selnotor.TreeStructures.TreeStructureBrowserModel);
+            this.iTreeStructureBrowserModelBindingSource.DataSource = typeof(TreeStructureBrowserModel);
             // 
             // repositoryItemCheckEdit1
             // 

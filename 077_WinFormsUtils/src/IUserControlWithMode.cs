@@ -53,7 +53,32 @@ namespace WinForms.Utils
         Select = 7,
         Insert = 8,
         Edit = 9,
-        Custom = 10
+        Custom = 10,
+        /// <summary>
+        /// Modes used by the controls of the application (numbers are not stored anywhere); None is the unset mode.
+        /// </summary>
+        None = Invalid,
+        NormalMode = 12,
+        AdminMode = 13,
+        Admin = 14,
+        Browse = 15,
+        View = 16,
+        ReadOnly = 17,
+        ReadOnlyAll = 18,
+        ListOnly = 19,
+        Choose = 20,
+        SingleSelectionPickerDialog = 21,
+        PickerToInsertUpdate = 22,
+        INSERT = 23,
+        InsertBatch = 24,
+        UPDATE = 25,
+        Update = 26,
+        UpdateWithButton = 27,
+        Evidence = 28,
+        Individual = 29,
+        ByUserRights = 30,
+        AddingNewAndModifyingOwn = 31,
+        FullAcccess = 32
     }
 
 }

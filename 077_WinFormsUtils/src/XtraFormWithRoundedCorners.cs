@@ -28,6 +28,11 @@ public partial class XtraFormWithRoundedCorners : XtraFormWithInheritedIcon
     /// </summary>
     public int? CustomCornerRadius { get; set; }
 
+    /// <summary>
+    /// Vlastní region jen pokud je zadán poloměr a systém nezaobluje rohy sám (Windows 11).
+    /// </summary>
+    public bool UseCustomRoundedCorners => CustomCornerRadius.HasValue && !IsWindows11();
+
     protected override void OnShown(EventArgs e)
     {
         base.OnShown(e);

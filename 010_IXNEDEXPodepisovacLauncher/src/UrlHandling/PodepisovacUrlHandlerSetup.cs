@@ -15,9 +15,9 @@ namespace IXNEDEX.Podepisovac.Launcher.UrlHandling;
 /// Connects URL arguments and messages from other instances to the main window, so only one
 /// instance handles links.
 /// </summary>
-internal class PodepisovacUrlHandlerSetup
+internal static class PodepisovacUrlHandlerSetup
 {
-    public static void UseUrlHandler(string[] args, MainWindow mainWindow, UrlHandlingService urlHandlingService)
+    public static void UseUrlHandler(this string[] args, MainWindow mainWindow, UrlHandlingService urlHandlingService)
     {
         //It is necessary to always assign a message handler so the main window can use it when initializing
         mainWindow.UrlMessageHandler = url => UrlMessageHandler(url,mainWindow);

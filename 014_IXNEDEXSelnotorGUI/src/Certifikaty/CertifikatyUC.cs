@@ -37,7 +37,6 @@ using Selnotor.Core.EventArgz;
 using Selnotor.Core.Mapping;
 using Selnotor.Exceptions.Base;
 using Selnotor.Pdf.Signatures.API.Models;
-using Selnotor.TreeStructures.API;
 using Selnotor.Users.API.Models;
 using WinForms.FileHelpers;
 using WinForms.GridHelpers.Extensions;
@@ -52,7 +51,6 @@ using WinForms.Utils;
 using WinForms.Utils.Extensions;
 using DevExpress.XtraGrid;
 using IXNEDEX.Selnotor.GUI.Certifikaty.ZdrojeCasovychRazitek;
-using Selnotor.Certificates.Timestamps.PostSignum.API.Models;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 

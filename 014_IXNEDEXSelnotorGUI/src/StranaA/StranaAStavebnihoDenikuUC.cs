@@ -13,7 +13,6 @@ using Selnotor.Authorization.API;
 using Selnotor.Core.Extensions;
 using Selnotor.Core.Mapping;
 using Selnotor.Core.Models;
-using Selnotor.Exceptions;
 using Selnotor.Users.API;
 using WinForms.FileHelpers;
 using WinForms.Utils;

@@ -24,11 +24,11 @@ namespace Selnotor.Images.Shared.DefaultImplementations
         /// </summary>
         private static readonly Dictionary<byte[], ImageFormatEnum> Mapping = new Dictionary<byte[], ImageFormatEnum>
 		{
-			{ JPG, ImageFormatEnum.JPG },
-			{ PNG, ImageFormatEnum.PNG },
-			{ GIF, ImageFormatEnum.GIF },
-			{ TIFF, ImageFormatEnum.TIFF },
-			{ BMP, ImageFormatEnum.BMP }
+			{ JPG, ImageFormatEnum.Jpg },
+			{ PNG, ImageFormatEnum.Png },
+			{ GIF, ImageFormatEnum.Gif },
+			{ TIFF, ImageFormatEnum.Tiff },
+			{ BMP, ImageFormatEnum.Bmp }
 		};
 
         public ImageFormatEnum DetectImageFormat(byte[] imageBytes)

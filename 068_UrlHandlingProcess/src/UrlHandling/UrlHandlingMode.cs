@@ -13,5 +13,13 @@ namespace UrlHandling
 		/// Means that current process of application will hand off data to application instance in "server" mode and close.
 		/// </summary>
 		CLIENT = 1,
+		/// <summary>
+		/// The first running instance: it is the server and keeps running.
+		/// </summary>
+		FirstApplicationInstance = SERVER,
+		/// <summary>
+		/// The URL was handed to the running instance (or there was none to hand over); this process ends.
+		/// </summary>
+		UrlProcessedBySomeOtherInstance = CLIENT,
 	}
 }

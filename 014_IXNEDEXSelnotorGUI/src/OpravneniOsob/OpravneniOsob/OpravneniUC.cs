@@ -17,7 +17,6 @@ using IXNEDEX.Selnotor.RestApi.Client;
 using IXNEDEX.Selnotor.RestApi.Models;
 using LoadingPanel;
 using Selnotor.Core.Mapping;
-using Selnotor.Exceptions.Logging;
 using Selnotor.Users.API.Models;
 using WinForms.FileHelpers;
 using WinForms.GridHelpers.Controls;

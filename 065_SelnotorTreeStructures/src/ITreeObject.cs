@@ -1,0 +1,9 @@
+namespace Selnotor.TreeStructures
+{
+    /// <summary>
+    /// An object with a parent and children, as TreeObjectMapper copies it.
+    /// </summary>
+    public interface ITreeObject<T> : IWithParent<T>, IWithChildren<T>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Selnotor.Images.API.Models
+{
+    public enum ImageFormatEnum
+    {
+        Jpg,
+        Png,
+        Gif,
+        Tiff,
+        Bmp
+    }
+}
