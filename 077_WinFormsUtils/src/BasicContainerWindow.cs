@@ -32,9 +32,12 @@ namespace WinForms.Utils
         /// <summary>
         /// Opens the window modelessly and returns it at once, so the caller owns and can close it.
         /// </summary>
-        public static BasicContainerWindow Show(Control content, string titleText, bool fullscreen = true, Size? size = default) {
+        public static BasicContainerWindow Show(Control content, string titleText, bool fullscreen = true, Size? size = default, bool centerToParent = false) {
             var window = CreateWindow(content, titleText, fullscreen, size);
-            window.Show();
+            // Centred over the window the user works in, which becomes its owner.
+            if(centerToParent)
+                window.StartPosition = FormStartPosition.CenterParent;
+            window.Show(centerToParent ? Form.ActiveForm : null);
             return window;
         }
         /// <summary>
