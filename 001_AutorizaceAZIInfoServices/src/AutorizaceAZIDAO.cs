@@ -1,5 +1,6 @@
 using AutorizaceAZIInfo.API;
 using DevExpress.Spreadsheet;
+using Microsoft.Extensions.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,6 +36,12 @@ namespace AutorizaceAZIInfo.Services
         public const string CisloOpravneniRegex = @"^\d{1,4}$";
 
         public const string URL = "https://services.cuzk.cz/sestavy/cis/SC_GEODETI.xlsx";
+        private readonly string url;
+
+        public AutorizaceAZIDAO(IConfiguration configuration = null)
+        {
+            url = configuration?["AutorizaceAzi:Url"] ?? URL;
+        }
 
         public async Task<List<AutorizaceAZI>> GetAll()
         {
@@ -47,7 +54,7 @@ namespace AutorizaceAZIInfo.Services
         {
             using var httpClient = new System.Net.Http.HttpClient();
 
-            var data = await httpClient.GetByteArrayAsync(URL);
+            var data = await httpClient.GetByteArrayAsync(url);
 
             return data;
         }

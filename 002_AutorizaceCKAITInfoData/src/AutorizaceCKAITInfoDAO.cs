@@ -1,5 +1,7 @@
 using AutorizaceCKAITInfo.API;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
+using Microsoft.Extensions.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -11,7 +13,11 @@ namespace AutorizaceCKAITInfo.Data {
     /// Looks up a chamber member by scraping the public register page of each member category.
     /// </summary>
     public class AutorizaceCKAITInfoDAO {
+        private readonly string baseUrl;
 
+        public AutorizaceCKAITInfoDAO(IConfiguration configuration = null) {
+            baseUrl = configuration?["AutorizaceCkait:Url"] ?? "https://www.ckait.cz/";
+        }
 
         /// <summary>
         /// Tries categories in enum declaration order and returns the first match, so a number
@@ -31,7 +37,7 @@ namespace AutorizaceCKAITInfo.Data {
         public async Task<AutorizaceCKAITInfoDAOModel> GetInternal(string cisloAutorizaceCKAIT, TypClenaKomoryCKAITEnum typ, CancellationToken cancellationToken = default) {
             using HttpClient httpClient = new HttpClient();
             // The authorization number is appended to the query unescaped.
-            Uri uri = new Uri(URLs[typ] + "?title=" + cisloAutorizaceCKAIT);  // Nahrani HTML stranky, kde jsou vsichni ClenoveKomory
+            Uri uri = new Uri(baseUrl + URLs[typ] + "?title=" + cisloAutorizaceCKAIT);  // Nahrani HTML stranky, kde jsou vsichni ClenoveKomory
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, uri);
             HttpResponseMessage response = null;
             try {
@@ -83,10 +89,10 @@ namespace AutorizaceCKAITInfo.Data {
 
 
         private readonly Dictionary<TypClenaKomoryCKAITEnum, string> URLs = new Dictionary<TypClenaKomoryCKAITEnum, string>() {
-            { TypClenaKomoryCKAITEnum.Autorizovana, "https://www.ckait.cz/autorizovane-osoby" },
-            { TypClenaKomoryCKAITEnum.Hostujici, "https://www.ckait.cz/autorizovane-osoby-hostujici" },
-            { TypClenaKomoryCKAITEnum.Usazena, "https://www.ckait.cz/autorizovane-osoby-usazene" },
-            { TypClenaKomoryCKAITEnum.NeAktivni, "https://www.ckait.cz/autorizovane-osoby-ukoncene-aktivni-ao" }
+            { TypClenaKomoryCKAITEnum.AutorizovanaOsoba, "autorizovane-osoby" },
+            { TypClenaKomoryCKAITEnum.HostujiciOsoba, "autorizovane-osoby-hostujici" },
+            { TypClenaKomoryCKAITEnum.UsazenaOsoba, "autorizovane-osoby-usazene" },
+            { TypClenaKomoryCKAITEnum.Autorizace_S_UkoncenouPlatnosti, "autorizovane-osoby-ukoncene-aktivni-ao" }
         };
     }
 }

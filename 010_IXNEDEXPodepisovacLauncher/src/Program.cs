@@ -170,8 +170,9 @@ namespace IXNEDEX.Podepisovac.Launcher
         {
             var registrationService = DIContainer.Get<UrlHandlingRegistrationService>();
 
-            // Full path of the running executable, so that links start this same binary.
-            var appPath = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+            // Full path of the running executable, so that links start this same binary (under Mono
+            // the process main module is the runtime, not this program).
+            var appPath = Application.ExecutablePath;
 
             // Pokud chci registrovat jine povereni, protokol nez ten nakonfigurovany v appSetting protocolName, pak je nutne zmenit kod
 

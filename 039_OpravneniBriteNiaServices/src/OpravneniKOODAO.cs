@@ -1,4 +1,5 @@
 using DevExpress.Spreadsheet;
+using Microsoft.Extensions.Configuration;
 using OpravneniBriteNia.API;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -26,6 +27,12 @@ public class OpravneniKOODAO
     public const string CisloOpravneniRegex = @"^[\p{L}]{3,}/\d+/KOO/20\d{2}$";
     public const string SpreadSheetID = "YOUR_SPREADSHEET_ID";
     public const string URL = $"https://docs.google.com/spreadsheets/d/{SpreadSheetID}/export?format=xlsx";
+    private readonly string url;
+
+    public OpravneniKOODAO(IConfiguration configuration = null)
+    {
+        url = configuration?["OpravneniKoo:Url"] ?? URL;
+    }
 
     public async Task<List<OpravneniKOO>> GetAll()
     {
@@ -37,7 +44,7 @@ public class OpravneniKOODAO
     private async Task<byte[]> GetExcel()
     {
         using var httpClient = new HttpClient();
-        return await httpClient.GetByteArrayAsync(URL);
+        return await httpClient.GetByteArrayAsync(url);
     }
 
     private List<OpravneniKOO> ParseExcel(byte[] excel)

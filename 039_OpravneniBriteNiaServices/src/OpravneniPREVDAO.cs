@@ -1,4 +1,5 @@
 using DevExpress.Spreadsheet;
+using Microsoft.Extensions.Configuration;
 using OpravneniBriteNia.API;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -25,6 +26,12 @@ public class OpravneniPREVDAO
     public const string CisloOpravneniRegex = @"^[\p{L}]{3,}/\d+/PREV?/20\d{2}$";
     public const string SpreadSheetID = "YOUR_SPREADSHEET_ID";
     public const string URL = $"https://docs.google.com/spreadsheets/d/{SpreadSheetID}/export?format=xlsx";
+    private readonly string url;
+
+    public OpravneniPREVDAO(IConfiguration configuration = null)
+    {
+        url = configuration?["OpravneniPrev:Url"] ?? URL;
+    }
 
     public async Task<List<OpravneniPREV>> GetAll()
     {
@@ -36,7 +43,7 @@ public class OpravneniPREVDAO
     private async Task<byte[]> GetExcel()
     {
         using var httpClient = new HttpClient();
-        return await httpClient.GetByteArrayAsync(URL);
+        return await httpClient.GetByteArrayAsync(url);
     }
 
     private List<OpravneniPREV> ParseExcel(byte[] excel)

@@ -196,7 +196,7 @@ public class PostSignumTimestampService : IPostSignumTimestampService
             request = requestGenerator.Generate(Org.BouncyCastle.Tsp.TspAlgorithms.Sha1,
                     GetEmptyDataHash(HashAlgorithmName.SHA1).ToArray(),
                     Org.BouncyCastle.Math.BigInteger.ValueOf(DateTime.Now.Ticks));
-            var httpRequestContent = new ByteArrayContent(request.Encode());
+            var httpRequestContent = new ByteArrayContent(request.GetEncoded());
             // RFC 3161 servers expect this content type on a timestamp query.
             httpRequestContent.Headers.ContentType = new MediaTypeHeaderValue("application/timestamp-query");
             httpRequest.Content = httpRequestContent;

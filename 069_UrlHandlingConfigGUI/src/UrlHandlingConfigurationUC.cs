@@ -62,8 +62,7 @@ namespace UrlHandling.Config.GUI
                 return;
             }
             
-            // Ordinal, case-sensitive comparison with Application.ExecutablePath, while
-            // registration stores MainModule.FileName; both must give the same string for a match.
+            // Ordinal, case-sensitive comparison with the path the registration stores.
             var isRegisteredExe = registeredExePath == currentAppExePath;
             var fileExists = File.Exists(registeredExePath);
 
@@ -88,7 +87,7 @@ namespace UrlHandling.Config.GUI
 
         private void registerUrlProtocolButton_Click(object sender, EventArgs e)
         {
-            string currentProcessPath = Process.GetCurrentProcess().MainModule.FileName;
+            string currentProcessPath = System.Windows.Forms.Application.ExecutablePath;
             // DescriptiveAppName is never assigned here; unless the host sets it, null is passed.
             urlHandlingRegistrationService.Register(UrlProtocolName, currentProcessPath, DescriptiveAppName);
             XtraMessageBox.Show($@"URL protokol {UrlProtocolName} byl úspěšně zaregistrován pro tuto aplikaci.");

@@ -43,8 +43,8 @@ namespace UrlHandling.Registration
         // Registers a URL protocol, to have this managed by the OS and pointed to the associated executable path.
         public void Register(string protocolName, string executablePath, string descriptiveAppName)
         {
-            // Open Registry path HKEY_CURRENT_USER\Software\Classes and create the protocol key if it does not exist
-            var key = Registry.CurrentUser.OpenSubKey("Software", true)?.OpenSubKey("Classes", true)?.CreateSubKey(protocolName);
+            // Open Registry path HKEY_CURRENT_USER\Software\Classes (created where it is missing, as in Mono's registry) and create the protocol key if it does not exist
+            var key = Registry.CurrentUser.OpenSubKey("Software", true)?.CreateSubKey("Classes")?.CreateSubKey(protocolName);
 
             if (descriptiveAppName != null)
             {

@@ -30,8 +30,9 @@ public class FontLoadUtils
 
         uint dummy = 0;
         // Registers the font with GDI as well, so controls that render through GDI can use the
-        // face; the returned font count is ignored.
-        AddFontMemResourceEx(pointer, (uint)font.Length, IntPtr.Zero, ref dummy);
+        // face; the returned font count is ignored. Only Windows has gdi32 (not Mono on Linux).
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            AddFontMemResourceEx(pointer, (uint)font.Length, IntPtr.Zero, ref dummy);
 
         fontCollection.AddMemoryFont(pointer, font.Length);
         Marshal.FreeCoTaskMem(pointer);

@@ -54,10 +54,14 @@ namespace WinForms.Utils
             return window;
         }
         /// <summary>
-        /// Blocks until the window closes and returns its dialog result.
+        /// Blocks until the window closes and returns its dialog result. With confirmCancel, closing
+        /// it other than with OK asks the user first.
         /// </summary>
-        public static DialogResult ShowDialog(Control content, string titleText, bool fullscreen = true, Size? size = default) {
+        public static DialogResult ShowDialog(Control content, string titleText, bool fullscreen = true, Size? size = default, bool confirmCancel = false) {
             var window = CreateWindow(content, titleText, fullscreen, size);
+            if(confirmCancel)
+                window.FormClosing += (s, e) => e.Cancel = window.DialogResult != DialogResult.OK
+                    && XtraMessageBox.Show("Opravdu zavřít bez uložení?", "Upozornění", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes;
             return window.ShowDialog();
         }
         /// <summary>

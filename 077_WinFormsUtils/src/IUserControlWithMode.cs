@@ -60,11 +60,12 @@ namespace WinForms.Utils
         None = Invalid,
         NormalMode = 12,
         AdminMode = 13,
-        Admin = 14,
+        // Aliases: the names MainWindow passes are the modes the controls switch on ("my" list = ListOnly/Admin, all users = AllUsers/Evidence).
+        Admin = ListOnly,
         Browse = 15,
         View = 16,
         ReadOnly = 17,
-        ReadOnlyAll = 18,
+        ReadOnlyAll = AdminMode,
         ListOnly = 19,
         Choose = 20,
         SingleSelectionPickerDialog = 21,
@@ -74,11 +75,11 @@ namespace WinForms.Utils
         UPDATE = 25,
         Update = 26,
         UpdateWithButton = 27,
-        Evidence = 28,
+        Evidence = AllUsers,
         Individual = 29,
-        ByUserRights = 30,
-        AddingNewAndModifyingOwn = 31,
-        FullAcccess = 32
+        ByUserRights = NormalMode,
+        AddingNewAndModifyingOwn = ListOnly,
+        FullAcccess = AllUsers
     }
 
 }

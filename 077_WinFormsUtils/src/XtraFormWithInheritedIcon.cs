@@ -14,7 +14,7 @@ public class XtraFormWithInheritedIcon : DevExpress.XtraEditors.XtraForm
     /// Je V design time? (zda je objekt v rámci Vizuálního návrháře Windows Forms.)
     /// </summary>
     protected readonly bool designMode = LicenseManager.UsageMode == LicenseUsageMode.Designtime
-        || Assembly.GetEntryAssembly().GetName().Name == "DesignToolsServer";
+        || Assembly.GetEntryAssembly()?.GetName().Name == "DesignToolsServer";
 
 
     /// <summary>

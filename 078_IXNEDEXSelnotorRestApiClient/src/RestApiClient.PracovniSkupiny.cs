@@ -7,6 +7,7 @@ using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.Mechanizace.In;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny.In;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.Pracovnici;
+using IXNEDEX.Selnotor.API.Models.Users;
 using IXNEDEX.Selnotor.RestApi.Models.Import;
 
 namespace IXNEDEX.Selnotor.RestApi.Client
@@ -33,6 +34,6 @@ namespace IXNEDEX.Selnotor.RestApi.Client
         public Task<SkupinaRoleImportResult> ImportAllSkupinyRoleAsync() => PostAsync<SkupinaRoleImportResult>("ImportAllSkupinyRole");
         public Task<RolesImportResult> ImportAllRolesAsync() => PostAsync<RolesImportResult>("ImportAllRoles");
         public Task<UsersImportResultRestApiModel> ImportAllUsersAsync() => PostAsync<UsersImportResultRestApiModel>("ImportAllUsers");
-        public Task<List<int>> ImportAllUsersRolesAsync() => PostAsync<List<int>>("ImportAllUsersRoles");
+        public Task<List<User>> ImportAllUsersRolesAsync() => PostAsync<List<User>>("ImportAllUsersRoles");
     }
 }

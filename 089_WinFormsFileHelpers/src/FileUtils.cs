@@ -12,7 +12,11 @@ namespace WinForms.FileHelpers
 		/// </summary>
 		public static void Open(string pathOrUrl)
 		{
-			Process.Start(new ProcessStartInfo(pathOrUrl) { UseShellExecute = true });
+			// Mono's shell execute runs an existing file instead of opening it ("Access denied" for a PDF), so xdg-open is called itself.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				Process.Start(new ProcessStartInfo("xdg-open", "\"" + pathOrUrl + "\"") { UseShellExecute = false });
+			else
+				Process.Start(new ProcessStartInfo(pathOrUrl) { UseShellExecute = true });
 		}
 
 		public static void OpenInExcel(string path)
@@ -22,7 +26,8 @@ namespace WinForms.FileHelpers
 
 		public static void SaveToTempPathAndOpen(string fileName, byte[] data)
 		{
-			var path = Path.Combine(Path.GetTempPath(), fileName);
+			// Names taken from data (e.g. "SO 102 Přeložka silnice III/3552") may hold '/' and other characters no file name may.
+			var path = Path.Combine(Path.GetTempPath(), string.Join("_", fileName.Split(Path.GetInvalidFileNameChars())));
 			File.WriteAllBytes(path, data);
 			Open(path);
 		}

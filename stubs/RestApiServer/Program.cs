@@ -66,6 +66,15 @@ public partial class Server
         CertifikatyRoutes();
         StavbyRoutes();
         ImportRoutes();
+        StranaARoutes();
+        PrilohyRoutes();
+        TsaPaths();
+        CertifikatyZdrojeRoutes();
+        RegistryPaths();
+        PracovniSkupinyRoutes();
+        StitkyRoutes();
+        FirmyRoutes();
+        RoleRoutes();
         // Seeded inserts run through the routes as their users; then the seeded signed records get their signatures.
         foreach (var call in s.Calls) routes[call.Route](new Ctx { User = s.User(call.User), Version = s.Versions[0] }, call.Args);
         foreach (var z in s.Zaznamy.Where(z => z.DatumPodpisu != null))

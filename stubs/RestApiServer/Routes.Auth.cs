@@ -69,9 +69,10 @@ public partial class Server
         };
         routes["GetUsersWithRight"] = (c, a) =>
         {
-            var (right, so) = (a.A<UserRightEnum>(0), a.A<int>(1));
+            var (right, so, pracovnici) = (a.A<UserRightEnum>(0), a.A<int>(1), a.A<bool?>(2) != false);
             s.SO(so);
-            return s.Users.Where(u => !u.Disabled && s.RightsOn(u.ID, so).Contains(right))
+            // Workers (Pracovnik: no login, no roles) come too unless the third argument is false.
+            return s.Users.Where(u => !u.Disabled && (s.RightsOn(u.ID, so).Contains(right) || pracovnici && u.Pracovnik))
                 .Select(u => new UserWithRoles { User = u, Roles = s.RolesOn(u.ID, so) }).ToList();
         };
         routes["GetAllGlobalRoles"] = (c, a) =>

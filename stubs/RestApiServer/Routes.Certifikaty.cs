@@ -132,7 +132,7 @@ public partial class Server
         routes["GetOboryOpravneni"] = (c, a) => s.TypyOpravneni.Get(a.A<int>(0), "Typ oprávnění").DostupneObory ?? [];
 
         routes["GetAllFirmy"] = (c, a) => s.Firmy;
-        routes["GetFirmaLogo"] = (c, a) => s.FirmySLogem.Contains(s.Firma(a.A<int>(0)).ID) ? Store.Png : null;
+        routes["GetFirmaLogo"] = (c, a) => s.Logo(s.Firma(a.A<int>(0)).ID);
     }
 
     // Own certificate, or (for reading) anybody's with the right to see users' certificates.

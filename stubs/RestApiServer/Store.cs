@@ -118,9 +118,11 @@ public partial class Store
         return s;
     }
 
-    public static GlobalUserRight GlobalRight(int id) => new() { ID = id, Nazev = ((GlobalUserRightEnum)id).ToString().Replace('_', ' ') };
+    public static GlobalUserRight GlobalRight(int id) => new() { ID = id, Nazev = ((GlobalUserRightEnum)id).ToString().Replace('_', ' '), SystemSubmodule = Submodule(1, "Globální práva") };
 
-    public static UserRight Right(int id) => new() { ID = id, Nazev = ((UserRightEnum)id).ToString().Replace('_', ' ') };
+    public static UserRight Right(int id) => new() { ID = id, Nazev = ((UserRightEnum)id).ToString().Replace('_', ' '), SystemSubmodule = Submodule(2, "Práva na stavebních denících") };
+
+    static Selnotor.Authorization.API.SystemModules.Models.SystemSubmodule Submodule(int id, string nazev) => new() { ID = id, Nazev = nazev, Module = new() { ID = 1, Nazev = "Podepisovač" } };
 
     public User User(int id) => Users.Get(id, "Uživatel");
 

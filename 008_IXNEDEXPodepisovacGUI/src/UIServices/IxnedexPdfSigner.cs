@@ -48,7 +48,7 @@ namespace IXNEDEX.Podepisovac.GUI.UIServices
             Action<string> showError = customShowError ?? DefaultShowError;
 
             // najití platného certifikátu s konkrétním otiskem v certifikátním úložišti
-            X509Certificate2? certificate = this.certificateFinder.FindCertifiate(certifikat.Sha1Hash, showErrorMessage: true, showError: showError);
+            X509Certificate2? certificate = this.certificateFinder.FindCertifiate(certifikat.Sha1Hash, customShowError: showError);
             if (certificate == null)
             {
                 return null;
@@ -77,7 +77,7 @@ namespace IXNEDEX.Podepisovac.GUI.UIServices
 
 
             // provedení procesu digitálního podepisování elektronického PDF dokumentu
-            byte[]? processedPdf = await this.pdfSigner.TrySignWithVisualSignature(pdf,certificate, signatureImage, timeStampServerOptions: timeStampOption, reason: "Podepisovač IXNEDEX");
+            byte[]? processedPdf = await this.pdfSigner.TrySignWithVisualSignature(pdf, certificate, signatureImage, timeStampOptions: timeStampOption, signingApplicationName: "Podepisovač IXNEDEX", customShowError: showError);
             if (processedPdf == null)
             {
                 showError("Nepodařilo se podepsat PDF záznamu.");

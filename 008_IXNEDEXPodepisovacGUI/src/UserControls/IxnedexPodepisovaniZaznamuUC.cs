@@ -143,7 +143,22 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
                 openSignedDocumentButton.Enabled = value is not null;
             }
         }
+        /// <summary>
+        /// A record ID copied to the clipboard (e.g. by the web's copy button) is put into the empty ID box.
+        /// </summary>
         public bool ReactToClipboardChanges { get; set; } = true;
+        private readonly System.Windows.Forms.Timer clipboardTimer = new() { Interval = 1000 };
+        private string? lastClipboardText;
+
+        private void clipboardTimer_Tick(object sender, EventArgs e)
+        {
+            if (!ReactToClipboardChanges || !IDTextBoxEditable || !Clipboard.ContainsText()) return;
+            var text = Clipboard.GetText();
+            if (text == lastClipboardText) return;
+            lastClipboardText = text;
+            var ID = TryParseDocumentID(text);
+            if (ID.HasValue) SetDocumentIDInputText(ID.Value);
+        }
         public bool FocusDownloadButtonOnIDCopied { get; set; } = true;
         public bool BringWindowToFrontOnIDCopied { get; set; } = true;
         public bool RequireValidCertificateForSigning { get; set; } = true;
@@ -163,6 +178,8 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
             {
                 podepisovaniZaznamuUIService.DownloadButtonEnabledToBeChanged += (s, e) => { downloadPdfButton.Enabled = e; };
                 podepisovaniZaznamuUIService.UploadButtonEnabledToBeChanged += (s, e) => { signAndUploadBarButton.Enabled = e; };
+                clipboardTimer.Tick += clipboardTimer_Tick;
+                clipboardTimer.Start();
             }
 
             RequireValidCertificateForSigning = true;

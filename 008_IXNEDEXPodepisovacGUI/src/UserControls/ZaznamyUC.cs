@@ -1292,7 +1292,7 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
          var selectedItemsIDs = items.GetIDs();
 
          StitkyUC stitkyUC = new();
-         stitkyUC.UserControlMode = UserControlMode.SingleSelectionPickerDialog;
+         stitkyUC.UserControlMode = UserControlMode.PickerToInsertUpdate;
          stitkyUC.PreselectedStavbaID = stavbaID;
 
          string title = $"Výběr štítku pro přidání k {selectedItemsIDs.Count} záznamům";
@@ -1335,7 +1335,7 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
          int stavbaID = items.First().Stavba.ID;
 
          StitkyUC stitkyUC = new();
-         stitkyUC.UserControlMode = UserControlMode.SingleSelectionPickerDialog;
+         stitkyUC.UserControlMode = UserControlMode.PickerToInsertUpdate;
          stitkyUC.PreselectedStavbaID = stavbaID;
          // The picker receives the selected record IDs along with the project.
          stitkyUC.ZaznamyIDs = selectedItemsIDs;

@@ -106,7 +106,7 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
             var window = new LocalCertificatesOverviewWindow();
             window.ShowDialog();
 
-            var certificate = window.SelectedCertificate;
+            var certificate = window.Result;
             if (certificate == null)
             {
                 XtraMessageBox.Show("Pro podpis je nutné vybrat certifikát.");
@@ -114,12 +114,11 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
             }
 
             byte[] signedDocumentData = await signer.TrySignWithVisualSignature(
-                sourceData: File.Data,
-                cert: certificate.Original,
-                imageData: null,
-                stampOptions: null,
-                reason: "Podepisovač IXNEDEX",
-                fieldNameProvider: null);
+                File.Data,
+                certificate.Original,
+                signatureImage: null,
+                timeStampOptions: null,
+                signingApplicationName: "Podepisovač IXNEDEX");
             
             // A null result ends without a message, keeping the unsigned document loaded.
             if (signedDocumentData == null)

@@ -16,17 +16,13 @@ using IXNEDEX.Selnotor.API.Models.OpravneniOsob.In;
 using IXNEDEX.Selnotor.API.Models.Users;
 using IXNEDEX.Selnotor.Authorization.Helpers;
 using IXNEDEX.Selnotor.Authorization.Helpers.Global;
-using IXNEDEX.Selnotor.Authorization.Helpers.Normal;
 using IXNEDEX.Selnotor.Client.Auth;
 using IXNEDEX.Selnotor.GUI.Certifikaty.Models;
 using IXNEDEX.Selnotor.GUI.Certifikaty.Mappers;
 using IXNEDEX.Selnotor.GUI.Certifikaty.UIServices;
 using IXNEDEX.Selnotor.RestApi.Client;
 using IXNEDEX.Selnotor.RestApi.Models;
-using IXNEDEX.Selnotor.RestApi.Models.Authorization.Global;
-using IXNEDEX.Selnotor.RestApi.Models.Authorization.Normal;
 using IXNEDEX.Selnotor.RestApi.Models.Authorization.Info;
-using IXNEDEX.Selnotor.RestApi.Models.OpravneniOsob.In;
 using Selnotor.Authentication.Client.API;
 using Selnotor.Authorization.API.Models.Interfaces;
 using Selnotor.Certificates.API.Models;
@@ -48,7 +44,6 @@ using DIHelpers;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using WinForms.Utils;
-using WinForms.Utils.Extensions;
 using DevExpress.XtraGrid;
 using IXNEDEX.Selnotor.GUI.Certifikaty.ZdrojeCasovychRazitek;
 using DevExpress.XtraEditors.Repository;
@@ -560,8 +555,8 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty
             var typCertifikatuProAutorizaciCKAIT = novyTypCertifikatu.PovoleneTypyOpravneni is not null && novyTypCertifikatu.PovoleneTypyOpravneni.Any(typOpravneni => typOpravneni.ID == 1);
 
             // A type whose PovoleneTypyOpravneni contains ID 1 must be detected as
-            // KvalifikovaneEAR. Any other combination throws before anything is stored.
-            if (typCertifikatuProAutorizaciCKAIT && novyCertifikatTyp != TypCertifikatuEnum.KvalifikovaneEAR)
+            // AutorizacniRazitkoCKAIT. Any other combination throws before anything is stored.
+            if (typCertifikatuProAutorizaciCKAIT && novyCertifikatTyp != TypCertifikatuEnum.AutorizacniRazitkoCKAIT)
             {
                 throw new InvalidOperationException();
             }
@@ -664,7 +659,7 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty
         {
             if (data.QualifiedCertificateWithPrivateKeyStoredInQualifiedSignatureCreationDevice && !string.IsNullOrEmpty(data.CisloAutorizaceCkait))
             {
-                return TypCertifikatuEnum.KvalifikovaneEAR;
+                return TypCertifikatuEnum.AutorizacniRazitkoCKAIT;
             }
 
             if (data.Qualified)

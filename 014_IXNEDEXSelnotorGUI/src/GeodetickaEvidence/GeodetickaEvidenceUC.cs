@@ -349,29 +349,28 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence
             // An evidence value not listed here leaves every action hidden.
             switch (evidence)
             {
-                case TypGeodetickeEvidenceEnum.Technologie:
-                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Technologie_Cteni));
-                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Technologie_Pridavani));
-                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Technologie_UpravaPoznamky));
-                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Technologie_Uprava));
-                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Technologie_Smazani));
+                case TypGeodetickeEvidenceEnum.Zhotovitel:
+                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_SELECT));
+                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_INSERT));
+                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_UPDATE_POZNAMKY));
+                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_UPDATE));
+                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_DELETE));
                     break;
 
-                // Rysy is checked against the GeodetickyProtokol_Trasy_* rights.
-                case TypGeodetickeEvidenceEnum.Rysy:
-                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Trasy_Cteni));
-                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Trasy_Pridavani));
-                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Trasy_UpravaPoznamky));
-                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Trasy_Uprava));
-                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Trasy_Smazani));
+                case TypGeodetickeEvidenceEnum.SpravceStavby:
+                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_SELECT));
+                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_INSERT));
+                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_UPDATE_POZNAMKY));
+                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_UPDATE));
+                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_DELETE));
                     break;
 
-                case TypGeodetickeEvidenceEnum.Meridla:
-                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Meridla_Cteni));
-                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Meridla_Pridavani));
-                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Meridla_UpravaPoznamky));
-                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Meridla_Uprava));
-                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GeodetickyProtokol_Meridla_Smazani));
+                case TypGeodetickeEvidenceEnum.Objednatel:
+                    ChangeReadUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_SELECT));
+                    ChangeInsertUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_INSERT));
+                    ChangeEditPoznamkaUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_UPDATE_POZNAMKY));
+                    ChangeEditUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_UPDATE));
+                    ChangeDeleteUI(geodetickeProtokolyUserRights.Contains(UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_DELETE));
                     break;
             }
         }
@@ -500,9 +499,9 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence
         {
             switch (evidence)
             {
-                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.Technologie: return UserRightEnum.GeodetickyProtokol_Technologie_Pridavani;
-                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.Rysy: return UserRightEnum.GeodetickyProtokol_Trasy_Pridavani;
-                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.Meridla: return UserRightEnum.GeodetickyProtokol_Meridla_Pridavani;
+                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.Zhotovitel: return UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_INSERT;
+                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.SpravceStavby: return UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_INSERT;
+                case IXNEDEX.Selnotor.API.Models.GeodetickaEvidence.TypGeodetickeEvidenceEnum.Objednatel: return UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_INSERT;
                 // Only the three evidence types have an add right; any other value throws.
                 default: throw new ArgumentOutOfRangeException();
             }

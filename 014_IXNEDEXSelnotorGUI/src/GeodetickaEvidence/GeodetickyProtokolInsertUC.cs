@@ -77,9 +77,9 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
     /// </summary>
     private UserRightEnum GetRequiredRightToSelectUsers(TypGeodetickeEvidenceEnum typGeodetickeEvidence) {
       switch (typGeodetickeEvidence) {
-        case TypGeodetickeEvidenceEnum.DokumentacePostupuPrace:   return UserRightEnum.CreateAndManageTduOrDgo;
-        case TypGeodetickeEvidenceEnum.Vestnik:   return UserRightEnum.VerifyGeodetickyVestnik;
-        case TypGeodetickeEvidenceEnum.HlaseniOPrerusenimPrace:   return UserRightEnum.AceptReportStartOfWork;
+        case TypGeodetickeEvidenceEnum.Zhotovitel:   return UserRightEnum.GEODETICKA_EVIDENCE_ZHOTOVITELE_ZOBRAZOVAT_SE_V_NABIDCE_OVERIL_AZI;
+        case TypGeodetickeEvidenceEnum.SpravceStavby:   return UserRightEnum.GEODETICKA_EVIDENCE_SPRAVCE_STAVBY_ZOBRAZOVAT_SE_V_NABIDCE_OVERIL_AZI;
+        case TypGeodetickeEvidenceEnum.Objednatel:   return UserRightEnum.GEODETICKA_EVIDENCE_OBJEDNATELE_ZOBRAZOVAT_SE_V_NABIDCE_OVERIL_AZI;
         default:
           throw new ArgumentOutOfRangeException();
       }

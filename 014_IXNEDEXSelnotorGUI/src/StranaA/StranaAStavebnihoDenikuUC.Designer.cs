@@ -64,6 +64,7 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
             this.dokumentaceItem = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.dokladyItem = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.ucastniciVystavbyItem = new DevExpress.XtraBars.Navigation.AccordionControlElement();
+            this.addUcastnikVystavbyItem = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stavbaComboBoxModelBindingSource)).BeginInit();
@@ -358,7 +359,8 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
             this.mistoStavbyItem,
             this.dokumentaceItem,
             this.dokladyItem,
-            this.ucastniciVystavbyItem});
+            this.ucastniciVystavbyItem,
+            this.addUcastnikVystavbyItem});
             this.accordionControl.Location = new System.Drawing.Point(0, 24);
             this.accordionControl.Name = "accordionControl";
             this.accordionControl.Size = new System.Drawing.Size(260, 698);
@@ -396,6 +398,13 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
             this.ucastniciVystavbyItem.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             this.ucastniciVystavbyItem.Text = "Účastníci výstavby";
             this.ucastniciVystavbyItem.Click += new System.EventHandler(this.ucastniciVystavbyItem_Click);
+            // 
+            // addUcastnikVystavbyItem
+            // 
+            this.addUcastnikVystavbyItem.Name = "addUcastnikVystavbyItem";
+            this.addUcastnikVystavbyItem.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
+            this.addUcastnikVystavbyItem.Text = "Přidat účastníka výstavby (firmu)";
+            this.addUcastnikVystavbyItem.Click += new System.EventHandler(this.addUcastnikVystavbyItem_Click);
             // 
             // StranaAStavebnihoDenikuUC
             // 
@@ -462,6 +471,7 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
         private Dokumentace.DokumentaceUC dokumentaceUC;
         private Doklady.DokladyUC dokladyUC;
         private DevExpress.XtraBars.Navigation.AccordionControlElement ucastniciVystavbyItem;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement addUcastnikVystavbyItem;
         private UcastniciVystavby.UcastniciVystavbyTabUC ucastniciVystavbyTabUC;
         private DevExpress.XtraBars.BarButtonItem kopirovatStranuAButton;
         private DevExpress.XtraBars.BarButtonItem pdfExportButton;

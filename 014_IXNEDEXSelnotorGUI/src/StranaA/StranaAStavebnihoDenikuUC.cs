@@ -59,7 +59,7 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
 				stavbaLookUpEdit.Enabled = false;
 				stavebniObjektLookUpEdit.Enabled = false;
 				this.ShowLoading("Načítání staveb a SO/deníků...");
-				var stavby = await client.GetAuthorizedStavbyForRightAsync(Selnotor.API.Models.Authorization.Normal.UserRightEnum.StranaAZobrazeni);
+				var stavby = await client.GetAuthorizedStavbyForRightAsync(Selnotor.API.Models.Authorization.Normal.UserRightEnum.STRANA_A_SELECT);
 				StavbaItems = stavby.MapAll(Shared.Mappers.StavbaComboBoxModelMapper.Map);
 				if (StavbaItems.Count == 0)
 				{

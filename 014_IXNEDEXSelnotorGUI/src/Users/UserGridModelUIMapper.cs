@@ -16,6 +16,7 @@ namespace IXNEDEX.Selnotor.GUI.Users
                 Email = data.Email,
                 Telefon = data.Telefon,
                 Firma = data.Firma,
+                Pracovnik = data.Pracovnik,
                 Disabled = data.Disabled,
                 TitulyPredJmenem = data.TitulyPredJmenem,
                 TitulyZaJmenem = data.TitulyZaJmenem

@@ -7,6 +7,10 @@ namespace Selnotor.Certificates.AutorizacniRazitkoCKAIT.API.Models
     {
         Inzenyr,
         Stavitel,
-        Technik
+        Technik,
+        // Names of the grades by their field codes (I.., S.., T..) as the catalogue of fields uses them.
+        Zakladní = Inzenyr,
+        ProTestovaniMaterialuKonstrukciAProvadeni = Stavitel,
+        ProPosuzovaniPripravyAProvadeni = Technik
     }
 }

@@ -122,7 +122,7 @@ public class CertificateService : ICertificateService
         using (var store = new X509Store(storeName, storeLocation))
         {
             store.Open(OpenFlags.ReadOnly);
-            var certificates = store.Certificates
+            var certificates = store.Certificates.Cast<X509Certificate2>()
                                     .ToList();
             if (validate)
             {

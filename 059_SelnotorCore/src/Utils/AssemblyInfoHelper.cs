@@ -8,15 +8,17 @@ namespace Selnotor.Core.Utils
 
         /// <summary>
         /// All of these read the entry assembly, so they describe the running application, not this
-        /// library.
+        /// library. A host without one (a test runner's app domain) gets the application's assembly.
         /// </summary>
+        private static Assembly EntryAssembly => Assembly.GetEntryAssembly() ?? typeof(AssemblyInfoHelper).Assembly;
+
         public static Version GetVersion() 
-            => Assembly.GetEntryAssembly().GetName().Version;
+            => EntryAssembly.GetName().Version;
 
         public static string GetProductName()
-            => Assembly.GetEntryAssembly().GetCustomAttribute<AssemblyProductAttribute>().Product;
+            => EntryAssembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
         public static string GetCompanyName()
-            => Assembly.GetEntryAssembly().GetCustomAttribute<AssemblyCompanyAttribute>().Company;
+            => EntryAssembly.GetCustomAttribute<AssemblyCompanyAttribute>().Company;
 
         /// <summary>
         /// Returns the per-user local application data folder with company and product subfolders,

@@ -27,6 +27,13 @@ public interface IRowWithStatus
 }
 
 /// <summary>
+/// Row with status that copies itself, so a grid keeps a baseline for edit checks and reverts.
+/// </summary>
+public interface IRowWithStatus<T> : IRowWithStatus, IDeepCopiable<T>
+{
+}
+
+/// <summary>
 /// Row model can implement this to expose a display string to grid.
 /// </summary>
 public interface IRowWithStatusPrinter

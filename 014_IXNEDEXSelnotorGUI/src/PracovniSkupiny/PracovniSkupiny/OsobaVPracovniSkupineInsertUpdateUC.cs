@@ -144,7 +144,7 @@ public partial class OsobaVPracovniSkupineInsertUpdateUC : XtraUserControlWithDe
             var firstStavebniObjektID = stavba.StavebniObjekty.First().ID;
 
             //Pak je potřeba načíst všechny lidi s nějakými právy v této stavbě
-            var workingParties = await client.GetUsersWithRightAsync(UserRightEnum.VasePraceNaDokumentu, firstStavebniObjektID);
+            var workingParties = await client.GetUsersWithRightAsync(UserRightEnum.PRACOVNI_SKUPINA_NABIZET_SE_PRO_PRIDANI_DO_PRACOVNI_SKUPINY, firstStavebniObjektID);
 
             OsobyItems = workingParties
                 .MapAll(UserWithRolesComboBoxModelMapper.Map);

@@ -19,7 +19,7 @@ using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny.In;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models.Mappers;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny;
 using LoadingPanel;
-using WinForms.GridHelpers;
+using WinForms.GridHelpers.RowWithStatus;
 using WinForms.Utils;
 
 namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny;
@@ -361,7 +361,7 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
 
     async Task<bool> SaveOsoby()
     {
-        List<OsobaVPracovniSkupineGridModel> toBeInserted = Osoby.Where(m => m.Status == RowWithStatus.RowStatus.Inserted).ToList();
+        List<OsobaVPracovniSkupineGridModel> toBeInserted = Osoby.Where(m => m.Status == RowStatus.New).ToList();
         List<OsobaVPracovniSkupineInsertDTO> toBeInsertedInputData = toBeInserted.Select(item => new OsobaVPracovniSkupineInsertDTO
         {
             FirmaID = item.FirmaID,
@@ -369,7 +369,7 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
             UserID = item.ID
         }).ToList();
 
-        List<OsobaVPracovniSkupineGridModel> toBeUpdated = Osoby.Where(m => m.Status == RowWithStatus.RowStatus.Edited).ToList();
+        List<OsobaVPracovniSkupineGridModel> toBeUpdated = Osoby.Where(m => m.Status == RowStatus.Modified).ToList();
         List<OsobaVpracovniSkupineUpdateDTO> toBeUpdatedInputData = toBeUpdated.Select(item => new OsobaVpracovniSkupineUpdateDTO
         {
             FirmaID = item.FirmaID,
@@ -377,7 +377,7 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
             UserID = item.ID
         }).ToList();
 
-        List<OsobaVPracovniSkupineGridModel> toBeDeleted = Osoby.Where(m => m.Status == RowWithStatus.RowStatus.Deleted).ToList();
+        List<OsobaVPracovniSkupineGridModel> toBeDeleted = Osoby.Where(m => m.Status == RowStatus.ToBeRemoved).ToList();
 
         // When nothing changed, no request is sent and false is returned.
         if (toBeInserted.Count == 0 && toBeUpdated.Count == 0 && toBeDeleted.Count == 0)
@@ -397,8 +397,8 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
             await client.UpdatePracovniSkupinaOsobyAsync(ID.Value, input);
             // Statuses are reset only after the request succeeds. If it throws, rows keep their
             // status and the next save sends them again.
-            toBeInserted.ForEach(item => item.Status = RowWithStatus.RowStatus.Unchanged);
-            toBeUpdated.ForEach(item => item.Status = RowWithStatus.RowStatus.Unchanged);
+            toBeInserted.ForEach(item => item.Status = RowStatus.Unmodified);
+            toBeUpdated.ForEach(item => item.Status = RowStatus.Unmodified);
             // Deleted rows stay in the grid, marked, until saved. Only then are they dropped, by
             // building a new list.
             Osoby = new BindingList<OsobaVPracovniSkupineGridModel>(Osoby.Except(toBeDeleted).ToList());
@@ -412,21 +412,21 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
 
     async Task<bool> SaveMechanizace()
     {
-        List<TypStrojeVPracovniSkupineGridModel> toBeInserted = Mechanizace.Where(m => m.Status == RowWithStatus.RowStatus.Inserted).ToList();
+        List<TypStrojeVPracovniSkupineGridModel> toBeInserted = Mechanizace.Where(m => m.Status == RowStatus.New).ToList();
         List<TypStrojeVPracovniSkupineInsertDTO> toBeInsertedInputData = toBeInserted.Select(item => new TypStrojeVPracovniSkupineInsertDTO
         {
             TypStrojeID = item.ID,
             Pocet = item.Pocet
         }).ToList();
 
-        List<TypStrojeVPracovniSkupineGridModel> toBeUpdated = Mechanizace.Where(m => m.Status == RowWithStatus.RowStatus.Edited).ToList();
+        List<TypStrojeVPracovniSkupineGridModel> toBeUpdated = Mechanizace.Where(m => m.Status == RowStatus.Modified).ToList();
         List<TypStrojeVPracovniSkupineUpdateDTO> toBeUpdatedInputData = toBeUpdated.Select(item => new TypStrojeVPracovniSkupineUpdateDTO
         {
             TypStrojeID= item.ID,
             Pocet = item.Pocet
         }).ToList();
 
-        List<TypStrojeVPracovniSkupineGridModel> toBeDeleted = Mechanizace.Where(m => m.Status == RowWithStatus.RowStatus.Deleted).ToList();
+        List<TypStrojeVPracovniSkupineGridModel> toBeDeleted = Mechanizace.Where(m => m.Status == RowStatus.ToBeRemoved).ToList();
 
         if (toBeInserted.Count == 0 && toBeUpdated.Count == 0 && toBeDeleted.Count == 0)
         {
@@ -443,8 +443,8 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
         {
             this.ShowLoading("Ukládání mechanizace...");
             await client.UpdatePracovniSkupinaMechanizaceAsync(ID.Value, input);
-            toBeInserted.ForEach(item => item.Status = RowWithStatus.RowStatus.Unchanged);
-            toBeUpdated.ForEach(item => item.Status = RowWithStatus.RowStatus.Unchanged);
+            toBeInserted.ForEach(item => item.Status = RowStatus.Unmodified);
+            toBeUpdated.ForEach(item => item.Status = RowStatus.Unmodified);
             Mechanizace = new BindingList<TypStrojeVPracovniSkupineGridModel>(Mechanizace.Except(toBeDeleted).ToList());
             return true;
         }

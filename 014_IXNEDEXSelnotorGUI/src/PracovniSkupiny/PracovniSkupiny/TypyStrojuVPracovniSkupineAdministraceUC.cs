@@ -87,10 +87,10 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
 
             // Each button's state follows only the first selected row's status. With no selection,
             // the buttons keep whatever state they last had.
-            deleteButton.Enabled = item.Status != RowStatus.AddedAndDeleted;
-            revertButton.Enabled = item.Status == RowStatus.AddedAndDeleted || item.Status == RowStatus.LoadedAndEdited;
-            revertDeletedStatusButton.Enabled = item.Status == RowStatus.AddedAndDeleted;
-            editButton.Enabled = item.Status == RowStatus.Unchanged || item.Status == RowStatus.AddedAndNotSaved;
+            deleteButton.Enabled = item.Status != RowStatus.ToBeRemoved;
+            revertButton.Enabled = item.Status == RowStatus.ToBeRemoved || item.Status == RowStatus.Modified;
+            revertDeletedStatusButton.Enabled = item.Status == RowStatus.ToBeRemoved;
+            editButton.Enabled = item.Status == RowStatus.Unmodified || item.Status == RowStatus.New;
         }
 
         private TypStrojeVPracovniSkupineGridModel? FirstSelected => gridView.GetFirstSelectedItem<TypStrojeVPracovniSkupineGridModel>();
@@ -170,7 +170,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
         {
             TypyStrojuVPracovniSkupineInsertUpdateUC inserter = new TypyStrojuVPracovniSkupineInsertUpdateUC
             {
-                Mode = UserControlMode.INSERT,
+                Mode = UserControlMode.Insert,
                 StavbaID = StavbaID,
                 PracovniSkupinaID = PracovniSkupinaID
             };
@@ -192,7 +192,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
                 var model = Models.Mappers.TypStrojeVPracovniSkupineGridModelMapper.Map(data);
                 // Setting this after mapping marks the row as new and unsaved, whatever status the
                 // mapper gave it.
-                model.Status = RowStatus.AddedAndNotSaved;
+                model.Status = RowStatus.New;
 
                 Items.Add(model);
 
@@ -211,7 +211,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
                 return;
             }
 
-            if (selected.Status == RowStatus.AddedAndDeleted)
+            if (selected.Status == RowStatus.ToBeRemoved)
             {
                 ShowInfo("Nelze upravit typ stroje který byl označen ke smazání.");
                 return;
@@ -219,7 +219,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
 
             TypyStrojuVPracovniSkupineInsertUpdateUC updater = new TypyStrojuVPracovniSkupineInsertUpdateUC
             {
-                Mode = UserControlMode.UPDATE,
+                Mode = UserControlMode.Edit,
                 StavbaID = StavbaID,
                 PracovniSkupinaID = PracovniSkupinaID,
                 EditedItem = selected
@@ -244,7 +244,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
                 // The message shows the counts before and after the edit. For example, an original
                 // Pocet of 3 edited to 5 reads "(3 -> 5)".
                 ShowInfo($"Počet typu stroje {selected.Nazev} v pracovní skupině " +
-                    $"upraven ({originalItem.Pocet} -> {selected.Pocet})");
+                    $"upraven ({originalItem?.Pocet} -> {selected.Pocet})");
             };
         }
 

@@ -32,6 +32,8 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
             this.copyOsobyTextButton = new DevExpress.XtraEditors.SimpleButton();
             this.copyMechanizaceTextButton = new DevExpress.XtraEditors.SimpleButton();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.saveButton = new DevExpress.XtraEditors.SimpleButton();
+            this.saveWithOverwriteButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
             this.tableLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
@@ -198,12 +200,32 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
             this.copyMechanizaceTextButton.Text = "Zkopírovat text mechanizace";
             this.copyMechanizaceTextButton.Click += new System.EventHandler(this.copyMechanizaceTextButton_Click);
             // 
+            // saveButton
+            // 
+            this.saveButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.saveButton.Name = "saveButton";
+            this.saveButton.TabIndex = 8;
+            this.saveButton.Text = "Uložit";
+            this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
+            // 
+            // saveWithOverwriteButton
+            // 
+            this.saveWithOverwriteButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.saveWithOverwriteButton.Name = "saveWithOverwriteButton";
+            this.saveWithOverwriteButton.TabIndex = 9;
+            this.saveWithOverwriteButton.Text = "Uložit s přepsáním";
+            this.saveWithOverwriteButton.Click += new System.EventHandler(this.saveWithOverwriteButton_Click);
+            // 
             // tableLayoutPanel1
             // 
-            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnCount = 4;
             this.tableLayoutPanel.SetColumnSpan(this.tableLayoutPanel1, 4);
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.tableLayoutPanel1.Controls.Add(this.saveButton, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.saveWithOverwriteButton, 3, 0);
             this.tableLayoutPanel1.Controls.Add(this.copyMechanizaceTextButton, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.copyOsobyTextButton, 0, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -249,5 +271,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private DevExpress.XtraEditors.SimpleButton copyMechanizaceTextButton;
         private DevExpress.XtraEditors.SimpleButton copyOsobyTextButton;
+        private DevExpress.XtraEditors.SimpleButton saveButton;
+        private DevExpress.XtraEditors.SimpleButton saveWithOverwriteButton;
     }
 }

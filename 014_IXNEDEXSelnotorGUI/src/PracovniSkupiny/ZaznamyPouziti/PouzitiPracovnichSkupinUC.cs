@@ -5,6 +5,7 @@ using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny.In;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models;
+using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models.Mappers;
 using IXNEDEX.Selnotor.RestApi.Client;
 using IXNEDEX.Selnotor.RestApi.Models;
 using LoadingPanel;
@@ -18,8 +19,9 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using DIHelpers;
 using IXNEDEX.Selnotor.Client.Auth;
+using Selnotor.Core.Mapping;
 using Selnotor.Core.Models;
-using WinForms.GridHelpers;
+using WinForms.GridHelpers.RowWithStatus;
 using WinForms.Utils;
 
 namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti;
@@ -49,12 +51,12 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
             .Select(tab => tab.Controls[0] as PracovniSkupinaZaznamPouzitiInsertUC)
             .ToList();
 
-    private void PouzitiPracovnichSkupinUC_Load(object? sender, EventArgs e)
+    private async void PouzitiPracovnichSkupinUC_Load(object? sender, EventArgs e)
     {
         var deník = Zaznam.StavebniDenik;
 
         // Without the view right, nothing is filled in and the header fields stay empty.
-        if (!authHelper.HasRight(UserRightEnum.PracovniSkupinyZobrazit, deník.ID))
+        if (!authHelper.HasRight(UserRightEnum.PRACOVNI_SKUPINY_SELECT, deník.ID))
         {
             ShowInfo($"Nemáte právo zobrazit pracovní skupiny pro stavební deník {deník.Nazev}, a tudíž ani zaznamenat jejich použití.");
             return;
@@ -64,6 +66,8 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
         stavebniDenikTextBox.Text = deník.Nazev;
         datumTextBox.Text = Zaznam.VztahujeSeKeDni.ToString("d. M. yyyy");
         zaznamIDTextBox.Text = Zaznam.ID.ToString();
+        // The groups already recorded for this record open again as tabs.
+        AddSelectedPracovniSkupiny((await client.GetZaznamenaneSkupinyAsync(Zaznam.ID)).MapAll(PracovniSkupinaGridModelMapper.Map));
     }
 
     private void tabControl_CustomHeaderButtonClick(object sender, CustomHeaderButtonEventArgs e)
@@ -81,13 +85,11 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
         };
 
         var window = BasicContainerWindow.Show(uc, "Výběr pracovních skupin");
-        // The window is closed before the tabs are added; Result is taken as set once confirm is
-        // clicked.
+        // The tabs are added from Result before the window closes and disposes the chooser.
         uc.ConfirmButtonClicked += (s, _) =>
         {
-            window.Close();
             AddSelectedPracovniSkupiny(uc.Result!);
-            return;
+            window.Close();
         };
     }
 
@@ -162,7 +164,7 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
 
             // Without the overwrite right, overwriting is always dropped. "No" also clears insert,
             // so nothing is saved.
-            if (overwrite && toOverwrite.Count > 0 && !authHelper.HasRight(UserRightEnum.PouzitiOsobAMechanizacePrepsat, Zaznam.StavebniDenik.ID))
+            if (overwrite && toOverwrite.Count > 0 && !authHelper.HasRight(UserRightEnum.ZAZNAMENAT_POUZITI_PRACOVNI_SKUPINY_S_PREPSANIM, Zaznam.StavebniDenik.ID))
             {
                 overwrite = false;
                 var yes = ShowYesNoQuestion("Na tomto stavebním deníku nemáte právo přepisovat záznamy o použití osob a mechanizace, " +
@@ -197,6 +199,7 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
                 ShowInfo($"Nebyla zaznamenána data o žádné pracovní skupině");
                 return;
             }
+            ShowSuccess($"Zaznamenáno použití pracovních skupin: {finished.Count}");
         }
         finally
         {
@@ -251,8 +254,8 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
     private PouzitiPracovniSkupinyInsertDTO GetInsertData(PracovniSkupinaZaznamPouzitiInsertUC uc)
     {
         // Rows marked for deletion are left out of what is sent.
-        var osoby = uc.Osoby.Where(item => item.Status != RowWithStatus.RowStatus.ForDeletion);
-        var mechanizace = uc.Mechanizace.Where(item => item.Status != RowWithStatus.RowStatus.ForDeletion);
+        var osoby = uc.Osoby.Where(item => item.Status != RowStatus.ToBeRemoved);
+        var mechanizace = uc.Mechanizace.Where(item => item.Status != RowStatus.ToBeRemoved);
 
         return new PouzitiPracovniSkupinyInsertDTO
         {

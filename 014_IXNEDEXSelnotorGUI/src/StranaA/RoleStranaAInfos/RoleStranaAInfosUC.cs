@@ -15,7 +15,6 @@ using IXNEDEX.Selnotor.Client.Auth;
 using IXNEDEX.Selnotor.RestApi.Client;
 using Selnotor.Core.Mapping;
 using Selnotor.Core.Models;
-using WinForms.GridHelpers.Controls;
 using WinForms.Utils;
 
 namespace IXNEDEX.Selnotor.GUI.StranaA.RoleStranaAInfos;
@@ -112,7 +111,7 @@ public partial class RoleStranaAInfosUC : XtraUserControlWithDesignModeFlag
             // The save handler is attached only after Show returns, so this relies on Show not
             // blocking until the window closes.
             var window = BasicContainerWindow.Show(uc,
-                title: $"Role {item.Nazev} - nastavení povolených typů FIDIC");
+                titleText: $"Role {item.Nazev} - nastavení povolených typů FIDIC");
             // Sends the whole current assignment, so an empty list clears all allowed types for
             // the role.
             uc.SaveButtonClick += async (s, e) =>
@@ -181,7 +180,7 @@ public partial class RoleStranaAInfosUC : XtraUserControlWithDesignModeFlag
             };
 
             var window = BasicContainerWindow.Show(uc,
-                title: $"Role {item.Nazev} - nastavení povolených typů účastníků výstavby");
+                titleText: $"Role {item.Nazev} - nastavení povolených typů účastníků výstavby");
             uc.SaveButtonClick += async (s, e) =>
             {
                 try

@@ -13,7 +13,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti.Models
     public class ZaznamOPouzitiOsobyGridModel : Entity
     {
         [Display(Name = "ID")]
-        [ColumnWidth(75, autoAdjustWidth: true)]
+        [ColumnWidth(75, true)]
         public override int ID { get; set; }
 
         [Display(Name = "Stavba")]
@@ -23,7 +23,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti.Models
         public string StavebniObjekt { get; set; }
 
         [Display(Name = "ID denního záznamu")]
-        [ColumnWidth(75, autoAdjustWidth: true)]
+        [ColumnWidth(75, true)]
         public int ZaznamID { get; set; }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models.Mappers
                 Kategorie = data.TypStroje.Kategorie.Nazev,
                 Pocet = data.Pocet,
                 TypStrojeID = data.TypStroje.ID,
-                Status = RowStatus.OK
+                Status = RowStatus.Unmodified
             };
         }
     }

@@ -1,0 +1,93 @@
+namespace IXNEDEX.Selnotor.GUI.OpravneniOsob.VyzadovaneTypyOpravneniProRoleProPodpis;
+
+partial class RoleVyzadovaneTypyOpravneniProPodpisZaznamuUC
+{
+    private System.ComponentModel.IContainer components = null;
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    #region Component Designer generated code
+
+    private void InitializeComponent()
+    {
+        this.components = new System.ComponentModel.Container();
+        this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+        this.toolbar = new DevExpress.XtraBars.Bar();
+        this.reloadButton = new DevExpress.XtraBars.BarButtonItem();
+        this.editButton = new DevExpress.XtraBars.BarButtonItem();
+        this.grid = new DevExpress.XtraGrid.GridControl();
+        this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+        ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // barManager
+        // 
+        this.barManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.toolbar });
+        this.barManager.Form = this;
+        this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.reloadButton, this.editButton });
+        // 
+        // toolbar
+        // 
+        this.toolbar.BarName = "Tools";
+        this.toolbar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.reloadButton), new DevExpress.XtraBars.LinkPersistInfo(this.editButton) });
+        this.toolbar.Text = "Tools";
+        // 
+        // reloadButton
+        // 
+        this.reloadButton.Caption = "Aktualizovat";
+        this.reloadButton.Name = "reloadButton";
+        this.reloadButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.reloadButton_ItemClick);
+        // 
+        // editButton
+        // 
+        this.editButton.Caption = "Upravit";
+        this.editButton.Name = "editButton";
+        this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.editButton_ItemClick);
+        // 
+        // grid
+        // 
+        this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.grid.MainView = this.gridView;
+        this.grid.Name = "grid";
+        this.grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView });
+        // 
+        // gridView
+        // 
+        this.gridView.GridControl = this.grid;
+        this.gridView.Name = "gridView";
+        this.gridView.OptionsBehavior.Editable = false;
+        this.gridView.OptionsFind.AlwaysVisible = true;
+        this.gridView.OptionsView.RowAutoHeight = true;
+        // 
+        // RoleVyzadovaneTypyOpravneniProPodpisZaznamuUC
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.Controls.Add(this.grid);
+        this.Name = "RoleVyzadovaneTypyOpravneniProPodpisZaznamuUC";
+        this.Size = new System.Drawing.Size(800, 600);
+        this.Load += new System.EventHandler(this.RoleVyzadovaneTypyOpravneniProPodpisZaznamuUC_Load);
+        ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+        this.ResumeLayout(false);
+    }
+
+    #endregion
+
+    private DevExpress.XtraBars.BarManager barManager;
+    private DevExpress.XtraBars.Bar toolbar;
+    private DevExpress.XtraBars.BarButtonItem reloadButton;
+    private DevExpress.XtraBars.BarButtonItem editButton;
+    private DevExpress.XtraGrid.GridControl grid;
+    private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+}

@@ -1,0 +1,91 @@
+using System.Windows.Forms;
+using DIHelpers;
+using IXNEDEX.Podepisovac.Launcher;
+using IXNEDEX.Podepisovac.Launcher.UrlHandling;
+using IXNEDEX.Selnotor.API.Models.Authentication.Combined;
+using IXNEDEX.Selnotor.Client.Auth;
+using IXNEDEX.Selnotor.RestApi.Client;
+using IXNEDEX.Selnotor.RestApi.Models.Authorization.Info;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace IXNEDEX.Podepisovac.Tests
+{
+    // The container built as Program.Main builds it, against the server replacement that tests/run.sh
+    // starts on 127.0.0.1:5080 (appsettings.json). Built once for the whole run.
+    public static class ProgramFixture
+    {
+        private static readonly Lazy<IServiceProvider> services = new(() =>
+        {
+            var host = DefaultDesktopDIBootstrapper.CreateDefaultAppBuilderWithServiceValidationAndDevAppSettingsForDebug()
+                .ConfigureServices((context, s) => s.ConfigurePodepisovacServices(context.Configuration))
+                .Build();
+            DIContainer.Services = host.Services;
+            return host.Services;
+        });
+
+        public static T Get<T>() => services.Value.GetRequiredService<T>();
+
+        // The main window joined to the URL handler as Program.Main joins it (first instance = server).
+        private static readonly Lazy<IXNEDEX.Podepisovac.GUI.MainWindow> mainWindow = new(() =>
+        {
+            var window = Get<IXNEDEX.Podepisovac.GUI.MainWindow>();
+            new string[0].UseUrlHandler(window, Get<UrlHandlingProcess.UrlHandlingService>());
+            return window;
+        });
+
+        public static IXNEDEX.Podepisovac.GUI.MainWindow MainWindow => mainWindow.Value;
+
+        public static RestApiClient Client => Get<RestApiClient>();
+
+        public static AuthState Auth => Get<AuthState>();
+
+        // What LoginWindow does on the REST path, for tests of jobs that start logged in.
+        public static void LogInAs(string username, string password)
+        {
+            if (Auth.User != null)
+                Auth.LogOut();
+            var response = Client.LogInAsync(new LoginRequest { Credentials = new() { Username = username, Password = password } }).GetAwaiter().GetResult();
+            Auth.Session = response.AuthenticationToken;
+            Auth.LogIn(response.User, AuthorizationInfoRestApiMapper.Map(Client.GetAuthorizationInfoAsync().GetAwaiter().GetResult()));
+        }
+
+        // Runs the WinForms message loop of the test thread until the condition holds (async void
+        // handlers of the forms continue on it).
+        public static void PumpUntil(Func<bool> condition, int timeoutMs = 15000)
+        {
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var until = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!condition())
+            {
+                if (DateTime.Now > until)
+                    throw new TimeoutException("The form did not reach the expected state.");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static System.Windows.Forms.Timer boxTimer;
+
+        // From now on the message boxes the program shows on this thread (Mono's MessageBoxForm) are
+        // answered with the given result while the loop runs; their texts are collected in the list.
+        public static List<string> AnswerMessageBoxes(DialogResult answer)
+        {
+            var texts = new List<string>();
+            boxTimer?.Dispose();
+            boxTimer = new System.Windows.Forms.Timer { Interval = 50 };
+            boxTimer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = answer;
+                }
+            };
+            boxTimer.Start();
+            return texts;
+        }
+    }
+}
