@@ -11,9 +11,10 @@ dotnet stubs/RestApiServer/bin/out/RestApiServer.dll --port 5080 > tests/bin/ser
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 for i in $(seq 50); do grep -q listening tests/bin/server.log && break; sleep 0.2; done
+grep -q listening tests/bin/server.log || { cat tests/bin/server.log; echo "0 passed, 1 failed"; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-out=$(cd tests/bin && xvfb-run -a mono "$runner" IXNEDEX.Podepisovac.Tests.dll -noshadow -parallel none 2>&1)
+out=$(cd tests/bin && timeout 1800 xvfb-run -a mono "$runner" IXNEDEX.Podepisovac.Tests.dll -noshadow -parallel none 2>&1)
 code=$?
 set -e
 echo "$out"
