@@ -44,9 +44,9 @@ namespace IXNEDEX.Podepisovac.Tests
         {
             if (Auth.User != null)
                 Auth.LogOut();
-            var response = Client.LogInAsync(new LoginRequest { Credentials = new() { Username = username, Password = password } }).GetAwaiter().GetResult();
+            var response = Await(Client.LogInAsync(new LoginRequest { Credentials = new() { Username = username, Password = password } }));
             Auth.Session = response.AuthenticationToken;
-            Auth.LogIn(response.User, AuthorizationInfoRestApiMapper.Map(Client.GetAuthorizationInfoAsync().GetAwaiter().GetResult()));
+            Auth.LogIn(response.User, AuthorizationInfoRestApiMapper.Map(Await(Client.GetAuthorizationInfoAsync())));
         }
 
         // Runs the WinForms message loop of the test thread until the condition holds (async void
@@ -64,6 +64,16 @@ namespace IXNEDEX.Podepisovac.Tests
                 Thread.Sleep(10);
             }
         }
+
+        // Waits for the program's async code while pumping the loop its continuations are posted to
+        // (blocking the test thread instead would deadlock once a form exists on it).
+        public static T Await<T>(Task<T> task)
+        {
+            PumpUntil(() => task.IsCompleted, 60000);
+            return task.GetAwaiter().GetResult();
+        }
+
+        public static void Await(Task task) => Await(task.ContinueWith(t => { t.GetAwaiter().GetResult(); return 0; }));
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 

@@ -18,9 +18,9 @@ namespace IXNEDEX.Podepisovac.Tests
             var mainWindow = ProgramFixture.MainWindow;
 
             var check = (Task)typeof(MainWindow).GetMethod("CheckVersionInternal", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mainWindow, null);
-            check.GetAwaiter().GetResult();
+            Await(check);
 
-            Assert.Equal(new Version(1, 0, 0), Client.GetMyApplicationVersionAsync().Result.Version);
+            Assert.Equal(new Version(1, 0, 0), Await(Client.GetMyApplicationVersionAsync()).Version);
         }
 
         [Fact]
@@ -32,16 +32,16 @@ namespace IXNEDEX.Podepisovac.Tests
             Get<HttpRequestTracker>().ResponseReceived += track;
             try
             {
-                Assert.Equal(1, Client.AssociateZaznamyToStitekAsync(1, new List<int> { 102 }).Result);
-                Assert.Contains(102, Client.GetAllStitkyAsync(1).Result.Single(s => s.ID == 1).ZaznamIDs);
+                Assert.Equal(1, Await(Client.AssociateZaznamyToStitekAsync(1, new List<int> { 102 })));
+                Assert.Contains(102, Await(Client.GetAllStitkyAsync(1)).Single(s => s.ID == 1).ZaznamIDs);
                 Assert.Contains("GetAllStitky", tracked);
             }
             finally
             {
                 Get<HttpRequestTracker>().ResponseReceived -= track;
-                Client.UnassociateZaznamyFromStitekAsync(1, new List<int> { 102 }).Wait();
+                Await(Client.UnassociateZaznamyFromStitekAsync(1, new List<int> { 102 }));
             }
-            Assert.DoesNotContain(102, Client.GetAllStitkyAsync(1).Result.Single(s => s.ID == 1).ZaznamIDs);
+            Assert.DoesNotContain(102, Await(Client.GetAllStitkyAsync(1)).Single(s => s.ID == 1).ZaznamIDs);
         }
 
         [Fact]
@@ -54,7 +54,7 @@ namespace IXNEDEX.Podepisovac.Tests
                     .ConfigureServices((context, s) => s.ConfigurePodepisovacServices(context.Configuration)).Build();
                 var client = (IXNEDEX.Selnotor.RestApi.Client.RestApiClient)host.Services.GetService(typeof(IXNEDEX.Selnotor.RestApi.Client.RestApiClient));
 
-                var ex = Assert.ThrowsAny<ApiException>(() => client.GetMyApplicationVersionAsync().GetAwaiter().GetResult());
+                var ex = Assert.ThrowsAny<ApiException>(() => Await(client.GetMyApplicationVersionAsync()));
                 Assert.Equal(401, ex.StatusCode);
             }
             finally
@@ -70,7 +70,7 @@ namespace IXNEDEX.Podepisovac.Tests
                 Auth.LogOut();
             Auth.Session = null;
 
-            Assert.Equal(401, Assert.ThrowsAny<ApiException>(() => Client.GetAuthorizedStavbyAsync().GetAwaiter().GetResult()).StatusCode);
+            Assert.Equal(401, Assert.ThrowsAny<ApiException>(() => Await(Client.GetAuthorizedStavbyAsync())).StatusCode);
         }
     }
 }

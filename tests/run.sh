@@ -1,24 +1,31 @@
 #!/bin/bash
-# Builds the program and its tests, then runs the tests under Mono (in Xvfb, since tests open forms)
-# and prints "N passed, N failed".
+# Builds the program and its tests, then runs each test class under Mono (in Xvfb, since tests open
+# forms) against a freshly started server replacement, and prints "N passed, N failed".
 set -e
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/IXNEDEX.Podepisovac.Tests.csproj -nologo -v q -o tests/bin
 dotnet build stubs/RestApiServer/RestApiServer.csproj -nologo -v q -o stubs/RestApiServer/bin/out
-# The server replacement on this machine; appsettings.json points the program at it.
-dotnet stubs/RestApiServer/bin/out/RestApiServer.dll --port 5080 > tests/bin/server.log 2>&1 &
-server=$!
-trap 'kill $server 2>/dev/null' EXIT
-for i in $(seq 50); do grep -q listening tests/bin/server.log && break; sleep 0.2; done
-grep -q listening tests/bin/server.log || { cat tests/bin/server.log; echo "0 passed, 1 failed"; exit 1; }
+# The signing certificate of user novak in Mono's CurrentUser/My store, and the outside registers and
+# timestamp addresses pointed at the server replacement.
+bash tests/make-cert.sh > /dev/null
+export AutorizaceCkait__Url=http://127.0.0.1:5080/ckait/ AutorizaceAzi__Url=http://127.0.0.1:5080/cuzk/azi.xlsx \
+  OpravneniKoo__Url=http://127.0.0.1:5080/sheets/koo.xlsx OpravneniPrev__Url=http://127.0.0.1:5080/sheets/prev.xlsx \
+  PdfSignatureService__TestTimestampUrl=http://127.0.0.1:5080/tsa PostSignumTimestampService__DemoTimestampUrl=http://127.0.0.1:5080/tsa
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-set +e
-out=$(cd tests/bin && timeout 1800 xvfb-run -a mono "$runner" IXNEDEX.Podepisovac.Tests.dll -noshadow -parallel none 2>&1)
-code=$?
-set -e
-echo "$out"
-total=$(echo "$out" | sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' | tail -1)
-read t e f <<< "${total:-0 1 0}"
-echo "$((t - f - e)) passed, $((f + e)) failed"
-exit $code
+passed=0; failed=0
+for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/*.cs); do
+  # The server replacement on this machine (appsettings.json points the program at it), new for each
+  # class so that no class sees another's changes.
+  dotnet stubs/RestApiServer/bin/out/RestApiServer.dll --port 5080 > tests/bin/server.log 2>&1 &
+  server=$!
+  for i in $(seq 50); do grep -q listening tests/bin/server.log && break; sleep 0.2; done
+  out=$(cd tests/bin && timeout 900 xvfb-run -a mono "$runner" IXNEDEX.Podepisovac.Tests.dll -noshadow -parallel none -class "IXNEDEX.Podepisovac.Tests.$class" 2>&1) || true
+  kill $server; wait $server 2>/dev/null || true
+  echo "$out"
+  read t e f <<< "$(echo "$out" | sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' | tail -1)"
+  [ -n "$t" ] || { t=1; e=1; f=0; echo "$class: no result"; }
+  passed=$((passed + t - f - e)); failed=$((failed + f + e))
+done
+echo "$passed passed, $failed failed"
+[ "$failed" -eq 0 ]

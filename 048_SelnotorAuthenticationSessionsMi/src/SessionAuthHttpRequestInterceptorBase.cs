@@ -38,7 +38,7 @@ namespace Selnotor.Authentication.Sessions.Middleware.Client
                 request.Headers.Authorization = new AuthenticationHeaderValue(this.AuthenticationSchemeName, sessionID);
             else
                 request.Headers.Authorization = null;
-            return await base.SendAsync(request, cancellationToken);
+            return await base.SendAsync(request, cancellationToken).ConfigureAwait(false);
         }
     }
 

@@ -247,6 +247,9 @@ namespace Selnotor.Certificates.UI
         {
             // The icon comes from the snap-in file in the system directory and is scaled to 16×16
             // to match the other toolbar images.
+            // Without Windows (Mono) there is no snap-in file and the button keeps no image.
+            if (!File.Exists(Path.Combine(Environment.SystemDirectory, "certmgr.msc")))
+                return;
             Icon icon = Icon.ExtractAssociatedIcon(Path.Combine(Environment.SystemDirectory, "certmgr.msc"));
             Bitmap icon16 = new Bitmap(icon.ToBitmap(), 16, 16);
             openWindowsCertificateManagerButton.ImageOptions.Image = icon16;

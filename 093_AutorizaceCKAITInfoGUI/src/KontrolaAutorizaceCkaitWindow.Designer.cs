@@ -43,20 +43,16 @@ namespace AutorizaceCKAITInfo.GUI
             // 
             // vysledekMemoEdit
             // 
-            this.vysledekMemoEdit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.vysledekMemoEdit.Location = new System.Drawing.Point(12, 48);
+            this.vysledekMemoEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.vysledekMemoEdit.Name = "vysledekMemoEdit";
             this.vysledekMemoEdit.Properties.ReadOnly = true;
-            this.vysledekMemoEdit.Size = new System.Drawing.Size(508, 200);
             // 
             // KontrolaAutorizaceCkaitWindow
             // 
             this.AcceptButton = this.overitButton;
             this.ClientSize = new System.Drawing.Size(532, 260);
-            this.Controls.Add(this.cisloLabel);
-            this.Controls.Add(this.cisloTextEdit);
-            this.Controls.Add(this.overitButton);
             this.Controls.Add(this.vysledekMemoEdit);
+            this.Controls.Add(new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Top, Height = 44, Controls = { this.cisloLabel, this.cisloTextEdit, this.overitButton } });
             this.Name = "KontrolaAutorizaceCkaitWindow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Ověření/nalezení autorizace ČKAIT podle čísla";

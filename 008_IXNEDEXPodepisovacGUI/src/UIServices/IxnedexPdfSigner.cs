@@ -77,7 +77,7 @@ namespace IXNEDEX.Podepisovac.GUI.UIServices
 
 
             // provedení procesu digitálního podepisování elektronického PDF dokumentu
-            byte[]? processedPdf = await this.pdfSigner.TrySignWithVisualSignature(pdf, certificate, signatureImage, timeStampOptions: timeStampOption, signingApplicationName: "Podepisovač IXNEDEX", customShowError: showError);
+            byte[]? processedPdf = await this.pdfSigner.TrySignWithVisualSignature(pdf, certificate, signatureImage, timeStampOptions: timeStampOption, signingApplicationName: "Podepisovač IXNEDEX");
             if (processedPdf == null)
             {
                 showError("Nepodařilo se podepsat PDF záznamu.");

@@ -123,16 +123,16 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
 
     private void LoadFrom(GeodetickyProtokol/*!*/ data) {
       Nazev = data.Nazev;
-      StavebniObjekt = StavebniObjektItems.Find(item => item.ID == data.StavebniObjekt.ID);
+      StavebniObjekt = StavebniObjektItems.Find(item => item?.ID == data.StavebniObjekt.ID);
       Vrstva = data.Vrstva;
       Meril = data.Meril;
       VztahujeSeKObdobiOd = data.VztahujeSeKObdobiOd;
       VztahujeSeKObdobiDo = data.VztahujeSeKObdobiDo;
-      Overil = OverilItems.Find(item => item.User.ID == data.Overil.ID);
+      Overil = OverilItems.Find(item => item?.User.ID == data.Overil.ID);
       DatumOvereni = data.DatumOvereni;
       PoradoveCisloVEvidenciAzi = data.PoradoveCisloVEvidenciAZI;
-      TypPrace = TypPraceItems.Find(item => item.ID == data.TypGeodetickePrace.ID);
-      TechnologieMereni = TechnologieMereniItems.Find(item => item.ID == data.TypTechnologieGeodetickehoMereni.ID);
+      TypPrace = TypPraceItems.Find(item => item?.ID == data.TypGeodetickePrace.ID);
+      TechnologieMereni = TechnologieMereniItems.Find(item => item?.ID == data.TypTechnologieGeodetickehoMereni.ID);
       StaniceniOd = data.StaniceniOd;
       StaniceniDo = data.StaniceniDo;
       UlozenoVeSpisu = data.UlozenoVeSpisu;

@@ -37,8 +37,9 @@ public class CertificateValidationService : ICertificateValidationService
             foreach (var certChainElement in chain.ChainElements)
             {
                 // The chain elements' certificates are disposed here because only their status is
-                // returned.
-                certChainElement.Certificate.Dispose();
+                // returned; the first one can be the caller's own instance (Mono), which stays usable.
+                if (certChainElement.Certificate.Thumbprint != certificate.Thumbprint)
+                    certChainElement.Certificate.Dispose();
             }
             return chain.ChainStatus.ToList();
         }

@@ -39,6 +39,7 @@ namespace DevExpress.XtraBars
             Strip.Text = Text;
             Strip.ShowItemToolTips = true;
             if (Strip is StatusStrip status) status.SizingGrip = false;
+            if (OptionsBar.MultiLine) Strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             Strip.Tag = this;
             Strip.Visible = visible;
             foreach (var info in LinksPersistInfo) BarItem.AddLink(Strip.Items, info, Strip is MenuStrip);

@@ -40,6 +40,8 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty.ZdrojeCasovychRazitek
             this.tableLayoutPanel.Controls.Add(this.saveButton, 1, 4);
             this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel.RowCount = 5;
+            for (int i = 0; i < 5; i++)
+                this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             // 
             // urlTextEdit, pocetRazitekUrlTextEdit, loginTextEdit, passwordTextEdit
             // 
@@ -57,7 +59,7 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty.ZdrojeCasovychRazitek
             // 
             this.saveButton.Dock = System.Windows.Forms.DockStyle.Fill;
             this.saveButton.Name = "saveButton";
-            this.saveButton.Size = new System.Drawing.Size(400, 36);
+            this.saveButton.Size = new System.Drawing.Size(400, 30);
             this.saveButton.Text = "Uložit";
             this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
             // 
@@ -65,7 +67,7 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty.ZdrojeCasovychRazitek
             // 
             this.Controls.Add(this.tableLayoutPanel);
             this.Name = "ZdrojKvalifikovanychCasovychRazitekInsertUpdateUC";
-            this.Size = new System.Drawing.Size(700, 190);
+            this.Size = new System.Drawing.Size(700, 160);
             this.tableLayoutPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -53,6 +53,8 @@ namespace IXNEDEX.Selnotor.GUI.OpravneniOsob.OpravneniOsob
 			this.tableLayoutPanel.Controls.Add(this.saveButton, 1, 8);
 			this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tableLayoutPanel.RowCount = 9;
+			for (int i = 0; i < 9; i++)
+				this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, i == 7 ? 70F : 30F));
 			// 
 			// typLookUpEdit
 			// 
@@ -97,7 +99,9 @@ namespace IXNEDEX.Selnotor.GUI.OpravneniOsob.OpravneniOsob
 			// platnostOdDateEdit, platnostDoDateEdit
 			// 
 			this.platnostOdDateEdit.Name = "platnostOdDateEdit";
+			this.platnostOdDateEdit.Size = new System.Drawing.Size(200, 24);
 			this.platnostDoDateEdit.Name = "platnostDoDateEdit";
+			this.platnostDoDateEdit.Size = new System.Drawing.Size(200, 24);
 			// 
 			// poznamkaMemoEdit
 			// 
@@ -108,7 +112,7 @@ namespace IXNEDEX.Selnotor.GUI.OpravneniOsob.OpravneniOsob
 			// 
 			this.saveButton.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.saveButton.Name = "saveButton";
-			this.saveButton.Size = new System.Drawing.Size(300, 36);
+			this.saveButton.Size = new System.Drawing.Size(300, 30);
 			this.saveButton.Text = "Uložit";
 			this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
 			// 

@@ -53,6 +53,7 @@ public partial class OpravneniInsertUC : XtraUserControlWithDesignModeFlag
 	{
 		var typ = Typ;
 		cisloLabel.Text = typ?.NazevCislaOpravneni ?? "Číslo";
+		oboryLookUpEdit.EditValue = stupenLookUpEdit.EditValue = dodatecneUdajeLookUpEdit.EditValue = null;
 		oboryLookUpEdit.SetLookUpEditItems((typ?.DostupneObory ?? []).MapAll(OborOpravneniComboBoxModelUIMapper.Map));
 		stupenLookUpEdit.SetLookUpEditItems((typ?.DostupneStupneOpravneni ?? []).MapAll(StupenOpravneniComboBoxModelUIMapper.Map));
 		dodatecneUdajeLookUpEdit.SetLookUpEditItems((typ?.DostupneDodatecneUdaje ?? []).MapAll(DodatecnyUdajOpravneniComboBoxModelUIMapper.Map));

@@ -41,6 +41,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
             gridView.GridControl = grid;
             gridView.Name = "gridView";
             gridView.OptionsBehavior.Editable = false;
+            gridView.OptionsDetail.EnableMasterViewMode = false;
             gridView.OptionsView.RowAutoHeight = true;
             gridView.OptionsView.ShowIndicator = false;
             // 

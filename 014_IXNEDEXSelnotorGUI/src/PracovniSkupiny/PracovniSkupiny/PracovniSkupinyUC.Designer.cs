@@ -43,6 +43,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
             gridView.GridControl = grid;
             gridView.Name = "gridView";
             gridView.OptionsBehavior.Editable = false;
+            gridView.OptionsDetail.EnableMasterViewMode = false;
             gridView.OptionsFind.AlwaysVisible = true;
             gridView.OptionsSelection.MultiSelect = true;
             gridView.OptionsView.RowAutoHeight = true;

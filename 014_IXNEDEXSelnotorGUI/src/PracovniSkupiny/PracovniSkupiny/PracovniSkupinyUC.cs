@@ -33,6 +33,9 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny
             InitializeComponent();
             client = DIContainer.Get<RestApiClient>();
             authHelper = DIContainer.Get<AuthorizationHelper>();
+            // An empty list of the rows' type makes the columns the annotations apply to.
+            grid.DataSource = new List<PracovniSkupinaGridModel>();
+            gridView.ApplyCustomDataAnnotations();
         }
 
         public event EventHandler ConfirmButtonClicked;

@@ -53,6 +53,7 @@ namespace IXNEDEX.Selnotor.GUI.StranaA.KopirovaniStranyA
                     }))
                     .Append(KopirovaniStranyAOptionGridModel.VsechnyPusobnostiOsobVybranychUcastniku)
                     .ToList();
+                moznostiGridView.ClearSelection();
                 await LoadCile();
             }
             finally

@@ -18,6 +18,8 @@ namespace IXNEDEX.Selnotor.GUI.StranaA.UcastniciVystavby
                 Firma = data.Firma.Nazev,
                 PusobeniOsob = data.PusobnostiOsob.MapAll(PusobeniOsobyVeStavebnimDenikuGridModelMapper.Map),
                 TypUcastnikaVystavby = data.Typ.Nazev,
+                PocetOsob = data.PusobnostiOsob.Select(p => p.Osoba.ID).Distinct().Count(),
+                PocetPusobnostiOsob = data.PusobnostiOsob.Count,
             };
         }
     }

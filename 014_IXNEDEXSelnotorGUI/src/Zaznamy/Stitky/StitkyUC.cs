@@ -139,9 +139,10 @@ namespace IXNEDEX.Selnotor.GUI.Zaznamy.Stitky
             }
 
             await LoadStavby();
-            if (Stavby.Count == 1)
+            // The list starts with the empty item, so one stavba means one non-null entry.
+            if (Stavby.Count(s => s != null) == 1)
             {
-                SelectedStavba = Stavby[0];
+                SelectedStavba = Stavby.Single(s => s != null);
                 await Reload();
             }
         }

@@ -34,6 +34,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.KategorieTypuStroju
             // 
             nazevTextEdit.Dock = System.Windows.Forms.DockStyle.Top;
             nazevTextEdit.Name = "nazevTextEdit";
+            nazevTextEdit.Size = new System.Drawing.Size(600, 24);
             // 
             // parentGroupControl
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraBars;
@@ -29,6 +30,9 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.TypyStroju
             InitializeComponent();
             client = DIContainer.Get<RestApiClient>();
             authHelper = DIContainer.Get<AuthorizationHelper>();
+            // An empty list of the rows' type makes the columns the annotations apply to.
+            grid.DataSource = new List<TypStrojeGridModel>();
+            gridView.ApplyCustomDataAnnotations();
         }
 
         private StavbaComboBoxModel SelectedStavba => stavbaLookUpEdit.EditValue as StavbaComboBoxModel;

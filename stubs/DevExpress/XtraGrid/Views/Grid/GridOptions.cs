@@ -63,6 +63,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsDetail
     {
         public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
+        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridOptionsEditForm

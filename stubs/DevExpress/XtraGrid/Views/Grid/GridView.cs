@@ -89,7 +89,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool SimpleItems => dataSource != null && IsSimple(ListBindingHelper.GetListItemType(dataSource));
         static bool IsSimple(Type t) => t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime);
         static bool IsRelation(PropertyDescriptor p) => p.PropertyType != typeof(string) && !p.PropertyType.IsArray && typeof(IList).IsAssignableFrom(p.PropertyType);
-        List<PropertyDescriptor> Relations => relations ??= SimpleItems ? new List<PropertyDescriptor>() : Props.Cast<PropertyDescriptor>().Where(IsRelation).ToList();
+        List<PropertyDescriptor> Relations => relations ??= SimpleItems || !OptionsDetail.EnableMasterViewMode ? new List<PropertyDescriptor>() : Props.Cast<PropertyDescriptor>().Where(IsRelation).ToList();
 
         internal void SetDataSource(object value)
         {
