@@ -28,7 +28,8 @@ namespace EmailExceptionReporter.RestApi.Client
                 CcToAddresses = ccToAddresses,
                 MessageText = text,
                 Subject = subject,
-                Attachments = attachments,
+                // Null attachments mean none, as in EmailService.
+                Attachments = attachments ?? new List<EmailAttachment>(),
                 TimeoutMs = timeoutMs,
                 TextIsHtml = messageIsHTML,
                 SmtpClientBuilder = smtpClientBuilder ?? this.smtpClientBuilder

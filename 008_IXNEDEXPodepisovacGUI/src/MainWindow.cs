@@ -84,6 +84,9 @@ namespace IXNEDEX.Podepisovac.GUI
         /// </summary>
         private async void MainWindow_Load(object sender, EventArgs e)
         {
+            // Under Mono a form disabled during Load takes no mouse input after it is enabled again;
+            // disabling it once it is shown avoids that.
+            await Task.Yield();
             //blokuj aplikaci než se načtou řádně verze pro plnohodnotnou funkci aplikace:
             Enabled = false;
             // CheckOnlineVersion catches every exception itself, so none escapes this async void
@@ -174,6 +177,7 @@ namespace IXNEDEX.Podepisovac.GUI
                 XtraMessageBox.Show($"Tato verze aplikace {app.Nazev} ({myVersion}) je vyřazena." + Environment.NewLine +
                     $"Prosím nainstalujte si aktuální verzi: {currentVersion}.");
                 Application.Exit();
+                return;
             }
 
             //kontrola s nedůležitým výsledkem, tj. just a warning:

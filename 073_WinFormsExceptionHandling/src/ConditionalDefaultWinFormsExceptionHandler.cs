@@ -27,6 +27,9 @@ namespace WinForms.ExceptionHandling
             // Calling Enable twice subscribes twice, so each error is handled twice; Disable
             // removes one subscription per call.
             AppDomain.CurrentDomain.UnhandledException += HandleNonUIThreadException;
+            // Kept by Application.Run only while it installs no context of its own.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new ThreadExceptionSynchronizationContext());
         }
 
         public void Disable()
