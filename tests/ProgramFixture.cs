@@ -69,7 +69,8 @@ namespace IXNEDEX.Podepisovac.Tests
         // (blocking the test thread instead would deadlock once a form exists on it).
         public static T Await<T>(Task<T> task)
         {
-            PumpUntil(() => task.IsCompleted, 60000);
+            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+                PumpUntil(() => task.IsCompleted, 60000);
             return task.GetAwaiter().GetResult();
         }
 
