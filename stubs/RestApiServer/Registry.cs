@@ -1,9 +1,7 @@
 // Stand-in for the outside registers the program reads: the ČKAIT member pages (HTML), the ČÚZK list of surveyors
 // with official authorisation (AZI) and the KOO/PREV spreadsheets (.xlsx), made from the seed data.
-using System.IO.Compression;
 using System.Net;
 using System.Security;
-using System.Text;
 
 namespace RestApiServer;
 
@@ -25,24 +23,11 @@ public partial class Server
         paths["GET /sheets/prev.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Číslo osvědčení", "Datum skončení platnosti"], s.Registry.Prev.Select(o => new[] { o.Prijmeni, o.Jmeno, o.Cislo, o.Konec }));
     }
 
-    // One sheet of text cells as a minimal SpreadsheetML package.
+    // One sheet of text cells, written by the DevExpress stand-in's spreadsheet writer (linked).
     static void Xlsx(HttpListenerContext hc, string[] header, IEnumerable<string[]> rows)
     {
-        const string Ns = "http://schemas.openxmlformats.org/", Rel = Ns + "officeDocument/2006/relationships";
-        static string Rels(string type, string target) => $"<Relationships xmlns=\"{Ns}package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"{Rel}/{type}\" Target=\"{target}\"/></Relationships>";
-        var sheet = string.Concat(rows.Prepend(header).Select(r => "<row>" + string.Concat(r.Select(v => $"<c t=\"inlineStr\"><is><t>{SecurityElement.Escape(v)}</t></is></c>")) + "</row>"));
         var ms = new MemoryStream();
-        using (var zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
-            foreach (var (name, xml) in new[]
-            {
-                ("[Content_Types].xml", $"<Types xmlns=\"{Ns}package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" +
-                    "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>"),
-                ("_rels/.rels", Rels("officeDocument", "xl/workbook.xml")),
-                ("xl/workbook.xml", $"<workbook xmlns=\"{Ns}spreadsheetml/2006/main\" xmlns:r=\"{Rel}\"><sheets><sheet name=\"List1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>"),
-                ("xl/_rels/workbook.xml.rels", Rels("worksheet", "worksheets/sheet1.xml")),
-                ("xl/worksheets/sheet1.xml", $"<worksheet xmlns=\"{Ns}spreadsheetml/2006/main\"><sheetData>{sheet}</sheetData></worksheet>"),
-            })
-                using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false))) w.Write(xml);
+        DevExpress.XtraGrid.XlsxWriter.Write(ms, rows.Prepend(header).Select(r => (object[])r).ToList());
         hc.Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
         hc.Response.OutputStream.Write(ms.ToArray());
     }

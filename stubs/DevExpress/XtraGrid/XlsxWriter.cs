@@ -14,6 +14,14 @@ namespace DevExpress.XtraGrid
 
         public static void Write(string path, List<object[]> rows)
         {
+            File.Delete(path);
+            using (var file = File.Create(path))
+                Write(file, rows);
+        }
+
+        // Also linked into the server replacement, which serves its register spreadsheets with it.
+        public static void Write(Stream stream, List<object[]> rows)
+        {
             var sheet = new StringBuilder("<worksheet xmlns=\"" + Ns + "spreadsheetml/2006/main\"><sheetData>");
             foreach (var row in rows)
             {
@@ -29,8 +37,7 @@ namespace DevExpress.XtraGrid
                 sheet.Append("</row>");
             }
             sheet.Append("</sheetData></worksheet>");
-            File.Delete(path);
-            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
             {
                 Add(zip, "[Content_Types].xml", "<Types xmlns=\"" + Ns + "package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>"
                     + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
