@@ -130,6 +130,10 @@ namespace IXNEDEX.Podepisovac.Tests
             PumpUntil(() => insert.IsDisposed);
             var child = Await(Client.GetAllTopLevelKategorieTypuStrojuAsync()).Single(k => k.ID == 6).Children.Single();
             Assert.Equal("Válce", child.Nazev);
+            SelectInTree(uc, child.ID);
+            SelectInTree(uc, 6);
+            Click(uc, "deleteButton");
+            PumpUntil(() => boxes.Any(b => b.EndsWith("obsahuje 1 subkategorií.")));
 
             SelectInTree(uc, child.ID);
             Click(uc, "deleteButton");

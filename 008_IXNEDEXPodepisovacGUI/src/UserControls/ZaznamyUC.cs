@@ -1326,7 +1326,7 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
          var items = Selected;
          if (items.Count == 0)
          {
-            ShowInfo($"Vyberte záznamy pro přidání štítků");
+            ShowInfo($"Vyberte záznamy pro odebrání štítků");
             return;
          }
 

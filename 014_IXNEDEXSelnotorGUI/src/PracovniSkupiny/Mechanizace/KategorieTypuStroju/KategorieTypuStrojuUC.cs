@@ -172,7 +172,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.KategorieTypuStroju
             // number can exceed Children.Count.
             if (selected.Children.Count > 0)
             {
-                ShowInfo($"Kategorii typu stroje {selected.Name} nelze smazat, protože obsahuje {selected.GetSubtreeAsList().Count} subkategorií.");
+                ShowInfo($"Kategorii typu stroje {selected.Name} nelze smazat, protože obsahuje {selected.GetSubtreeAsList().Count - 1} subkategorií.");
                 return;
             }
 
