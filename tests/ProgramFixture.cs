@@ -53,7 +53,7 @@ namespace IXNEDEX.Podepisovac.Tests
         // handlers of the forms continue on it).
         public static void PumpUntil(Func<bool> condition, int timeoutMs = 15000)
         {
-            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext or WinForms.ExceptionHandling.ThreadExceptionSynchronizationContext))
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var until = DateTime.Now.AddMilliseconds(timeoutMs);
             while (!condition())
@@ -69,7 +69,7 @@ namespace IXNEDEX.Podepisovac.Tests
         // (blocking the test thread instead would deadlock once a form exists on it).
         public static T Await<T>(Task<T> task)
         {
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext or WinForms.ExceptionHandling.ThreadExceptionSynchronizationContext)
                 PumpUntil(() => task.IsCompleted, 60000);
             return task.GetAwaiter().GetResult();
         }

@@ -83,6 +83,20 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
+        public void LinksToAMissingRecordShowTheServersMessage()
+        {
+            LogInAs("novak", "heslo1");
+            var texts = AnswerMessageBoxes(DialogResult.OK);
+            IXNEDEX.Podepisovac.Launcher.GlobalExceptionHandling.IxnedexPodepisovacGlobalWinFormsExceptionHandlerSetup.UseCustomGlobalWinFormsExceptionHandler();
+            ProgramFixture.MainWindow.Show();
+
+            Get<NamedPipeClient>().SendString("podepisovaci://podepsat-zaznam?id=999&userid=1");
+            PumpUntil(() => texts.Contains("Záznam ID 999 neexistuje."));
+            Get<NamedPipeClient>().SendString("podepisovaci://pracovnici-a-mechanizace?zaznamid=999&userid=1");
+            PumpUntil(() => texts.Count == 2 && texts[1] == "Záznam ID 999 neexistuje.");
+        }
+
+        [Fact]
         public void UnknownActionOnlyShowsTheMessage()
         {
             LogInAs("novak", "heslo1");

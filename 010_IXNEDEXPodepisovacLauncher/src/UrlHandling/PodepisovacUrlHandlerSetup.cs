@@ -62,7 +62,7 @@ internal static class PodepisovacUrlHandlerSetup
     {
         // BeginInvoke needs the window handle to exist, and the call returns without waiting for
         // the async handler.
-        window.BeginInvoke(async () => await UrlHandler(url, window));
+        window.BeginInvoke(new Action(async () => await UrlHandler(url, window)));
     }
     
     private static async Task UrlHandler(string url, MainWindow window)
