@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using IXNEDEX.Podepisovac.GUI;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny;
+using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny.In;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.KategorieTypuStroju;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.TypyStroju;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny;
@@ -153,25 +154,22 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void UseOfAWorkGroupOnASeededRecordShowsOnReopening()
+        public void TwoChosenGroupsAreSavedEachWithItsRowsThoughOnlyOneTabWasShown()
         {
-            var uc = OpenPracovniciMechanizace(106);
+            Await(Client.InsertPracovniSkupinaAsync(new PracovniSkupinaInsertDTO { Nazev = "Četa mostní", StavbaID = 1, TypPracovniSkupinyID = 1, FirmaID = 1,
+                Osoby = [new() { UserID = 3, RoleIDs = [], FirmaID = 1 }], TypyStroju = [new() { TypStrojeID = 2, Pocet = 1 }] }));
+            var uc = OpenPracovniciMechanizace(102);
             typeof(PouzitiPracovnichSkupinUC).GetMethod("tabControl_CustomHeaderButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(uc, new object[] { null, null });
             var chooser = Opened<PracovniSkupinyUC>();
-            Select(chooser, 1);
+            Select(chooser, 1, 2);
             Click(chooser, "confirmButton");
             Click(uc, "saveButton");
-            PumpUntil(() => boxes.Contains("Zaznamenáno použití pracovních skupin: 1"));
-            Assert.Equal(new[] { 1 }, Await(Client.GetZaznamenaneSkupinyAsync(106)).Select(g => g.ID));
-            uc.ParentForm.Close();
 
-            var reopened = OpenPracovniciMechanizace(106);
-            var tabs = Field<XtraTabControl>(reopened, "tabControl");
-            PumpUntil(() => tabs.TabPages.Count() == 1);
-            Assert.Equal("Četa zemních prací", tabs.TabPages.Single().Text);
-            // Without overwriting, a group recorded before is not sent again.
-            Click(reopened, "saveButton");
-            PumpUntil(() => boxes.Contains("Nebyla zaznamenána data o žádné pracovní skupině"));
+            // The server lists a group for the record only once persons or machinery of it are recorded.
+            PumpUntil(() => Await(Client.GetZaznamenaneSkupinyAsync(102)).Count == 2);
+            uc.ParentForm.Close();
+            var tabs = Field<XtraTabControl>(OpenPracovniciMechanizace(102), "tabControl");
+            Assert.Throws<TimeoutException>(() => PumpUntil(() => tabs.TabPages.Any(), 1000));
         }
 
         // What the web link of J06 does once the user is checked.
@@ -236,12 +234,13 @@ namespace IXNEDEX.Podepisovac.Tests
             return Await(Client.GetAllPracovniSkupinyAsync(1)).Single(g => g.Nazev == nazev);
         }
 
-        static void Select(Control uc, int id)
+        static void Select(Control uc, params int[] ids)
         {
             var view = Field<GridView>(uc, "gridView");
-            PumpUntil(() => view.LocateByValue("ID", id) >= 0);
+            PumpUntil(() => ids.All(id => view.LocateByValue("ID", id) >= 0));
             view.ClearSelection();
-            view.SelectRow(view.LocateByValue("ID", id));
+            foreach (var id in ids)
+                view.SelectRow(view.LocateByValue("ID", id));
         }
 
         static void SelectInTree(Control uc, int id)

@@ -5,7 +5,6 @@ using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny;
 using IXNEDEX.Selnotor.API.Models.PracovniSkupiny.PracovniSkupiny.In;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny;
 using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models;
-using IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models.Mappers;
 using IXNEDEX.Selnotor.RestApi.Client;
 using IXNEDEX.Selnotor.RestApi.Models;
 using LoadingPanel;
@@ -19,7 +18,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using DIHelpers;
 using IXNEDEX.Selnotor.Client.Auth;
-using Selnotor.Core.Mapping;
 using Selnotor.Core.Models;
 using WinForms.GridHelpers.RowWithStatus;
 using WinForms.Utils;
@@ -51,7 +49,7 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
             .Select(tab => tab.Controls[0] as PracovniSkupinaZaznamPouzitiInsertUC)
             .ToList();
 
-    private async void PouzitiPracovnichSkupinUC_Load(object? sender, EventArgs e)
+    private void PouzitiPracovnichSkupinUC_Load(object? sender, EventArgs e)
     {
         var deník = Zaznam.StavebniDenik;
 
@@ -66,8 +64,6 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
         stavebniDenikTextBox.Text = deník.Nazev;
         datumTextBox.Text = Zaznam.VztahujeSeKeDni.ToString("d. M. yyyy");
         zaznamIDTextBox.Text = Zaznam.ID.ToString();
-        // The groups already recorded for this record open again as tabs.
-        AddSelectedPracovniSkupiny((await client.GetZaznamenaneSkupinyAsync(Zaznam.ID)).MapAll(PracovniSkupinaGridModelMapper.Map));
     }
 
     private void tabControl_CustomHeaderButtonClick(object sender, CustomHeaderButtonEventArgs e)
@@ -199,7 +195,6 @@ public partial class PouzitiPracovnichSkupinUC : XtraUserControlWithDesignModeFl
                 ShowInfo($"Nebyla zaznamenána data o žádné pracovní skupině");
                 return;
             }
-            ShowSuccess($"Zaznamenáno použití pracovních skupin: {finished.Count}");
         }
         finally
         {

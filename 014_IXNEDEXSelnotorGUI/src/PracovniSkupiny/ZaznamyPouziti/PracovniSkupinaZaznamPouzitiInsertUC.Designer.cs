@@ -210,7 +210,6 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
             this.Controls.Add(this.tableLayoutPanel);
             this.Name = "PracovniSkupinaZaznamPouzitiInsertUC";
             this.Size = new System.Drawing.Size(960, 540);
-            this.Load += new System.EventHandler(this.ZaznamyPouzitiPracovniSkupinyInsertUC_Load);
             this.tableLayoutPanel.ResumeLayout(false);
             this.tableLayoutPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.typTextEdit.Properties)).EndInit();

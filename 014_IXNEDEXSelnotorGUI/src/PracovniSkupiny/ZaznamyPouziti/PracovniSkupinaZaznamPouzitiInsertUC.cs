@@ -44,6 +44,14 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
                 mechanizaceUC.StavbaID = value.Stavba.ID;
 
                 _pracovniSkupina = value;
+                // Filled here: a control on a tab never shown gets no Load, yet its rows are saved.
+                InitializeForm();
+                LoadFromData(value);
+
+                // This runs after LoadFromData, so the lists are filled even when the crew type leaves
+                // them disabled.
+                osobyUC.Enabled = value.Typ.ObsahujeOsoby;
+                mechanizaceUC.Enabled = value.Typ.ObsahujeMechanizaci;
             }
         }
 
@@ -61,21 +69,6 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
         {
             get => mechanizaceUC.Items;
             set => mechanizaceUC.Items = value;
-        }
-
-        /// <summary>
-        /// PracovniSkupina must be set before the control loads, because this handler reads its Typ
-        /// and lists directly.
-        /// </summary>
-        private void ZaznamyPouzitiPracovniSkupinyInsertUC_Load(object sender, EventArgs e)
-        {
-            InitializeForm();
-            LoadFromData(PracovniSkupina);
-
-            // This runs after LoadFromData, so the lists are filled even when the crew type leaves
-            // them disabled.
-            osobyUC.Enabled = PracovniSkupina.Typ.ObsahujeOsoby;
-            mechanizaceUC.Enabled = PracovniSkupina.Typ.ObsahujeMechanizaci;
         }
 
         private void InitializeForm()
