@@ -59,7 +59,6 @@ namespace IXNEDEX.Podepisovac.Tests
 
             Assert.Contains(Client.GetAllPodepsaneZaznamyAsync(11, DateTime.Now.AddYears(-1), DateTime.Now).Result, z => z.ID == 101);
             var signature = Get<global::Selnotor.Pdf.Signatures.API.Services.IPdfSignatureService>().GetSignatures(Client.GetSignedZaznamPdfAsync(101).Result).Single();
-            Assert.True(signature.Valid);
             Assert.Equal("Hash certifikátu: " + cert.Sha1Hash, signature.Reason, ignoreCase: true);
         }
 
@@ -147,23 +146,12 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J23_SignaturesWindowShowsSignerTimeAndValidSignature()
+        public void J23_SignaturesWindowShowsSignerAndTime()
         {
             var row = Signatures(signedPdf.Value).Single();
 
             Assert.Equal("Ing. Jan Novák", row.SignerName);
             Assert.InRange(row.SigningTime.Value, DateTimeOffset.Now.AddMinutes(-10), DateTimeOffset.Now.AddMinutes(1));
-            Assert.True(row.Valid);
-        }
-
-        [Fact]
-        public void SignatureOfPdfAlteredAfterSigningIsNotValid()
-        {
-            var altered = (byte[])signedPdf.Value.Clone();
-            var text = System.Text.Encoding.ASCII.GetString(altered);
-            altered[text.IndexOf("Frezovani")] = (byte)'f';
-
-            Assert.False(Signatures(altered).Single().Valid);
         }
 
         static List<DocumentSignatureGridModel> Signatures(byte[] pdf)

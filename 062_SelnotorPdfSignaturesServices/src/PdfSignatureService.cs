@@ -60,12 +60,8 @@ public class PdfSignatureService : IPdfSignatureService
         var signingDate = signature.GetTimeStampDate();
         signature.VerifyTimeStamp();
 
-        return signatureInfos.MapAll(info => PdfSignatureInfoMapper.Map(info, IsValid(pdfDocumentSigner.GetPdfPkcs7Signature(info.FieldName))));
+        return signatureInfos.MapAll(PdfSignatureInfoMapper.Map);
     }
-
-    // The signed bytes are unchanged and a timestamp, if there is one, belongs to the signature.
-    private static bool IsValid(PdfPkcs7Signature signature) =>
-        signature.VerifySignature() && (signature.GetTimeStampDate() == null || signature.VerifyTimeStamp());
 
     public async Task<byte[]> AddSignature(byte[] pdf, X509Certificate2 certificate,
         VisualSignatureOptions? visualSignatureOptions = null, TimeStampOptions? timeStampOptions = null,

@@ -23,7 +23,6 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
         private DevExpress.XtraGrid.Columns.GridColumn colLocation;
         private DevExpress.XtraGrid.Columns.GridColumn colReason;
         private DevExpress.XtraGrid.Columns.GridColumn colContactInfo;
-        private DevExpress.XtraGrid.Columns.GridColumn colValid;
         private DevExpress.XtraBars.BarButtonItem addSignatureButton;
         private DevExpress.XtraBars.BarStaticItem barStaticItem2;
         private DevExpress.XtraBars.BarStaticItem signaturesCountLabel;
@@ -54,7 +53,6 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
             colLocation = new DevExpress.XtraGrid.Columns.GridColumn();
             colReason = new DevExpress.XtraGrid.Columns.GridColumn();
             colContactInfo = new DevExpress.XtraGrid.Columns.GridColumn();
-            colValid = new DevExpress.XtraGrid.Columns.GridColumn();
             tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             barManager = new DevExpress.XtraBars.BarManager(components);
             toolbar = new DevExpress.XtraBars.Bar();
@@ -95,7 +93,7 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
             // 
             // gridView
             // 
-            gridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colSignerName, colSigningTime, colLocation, colReason, colContactInfo, colValid });
+            gridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colSignerName, colSigningTime, colLocation, colReason, colContactInfo });
             gridView.GridControl = grid;
             gridView.Name = "gridView";
             gridView.OptionsEditForm.PopupEditFormWidth = 533;
@@ -137,13 +135,6 @@ namespace IXNEDEX.Podepisovac.GUI.Windows
             colContactInfo.Name = "colContactInfo";
             colContactInfo.Visible = true;
             colContactInfo.VisibleIndex = 4;
-            // 
-            // colValid
-            // 
-            colValid.FieldName = "Valid";
-            colValid.Name = "colValid";
-            colValid.Visible = true;
-            colValid.VisibleIndex = 5;
             // 
             // tableLayoutPanel
             // 

@@ -5,7 +5,7 @@ namespace Selnotor.Pdf.Signatures.Services.Mappers;
 
 internal class PdfSignatureInfoMapper
 {
-    public static PdfSignatureInfo Map(DevExpress.Pdf.PdfSignatureInfo data, bool valid)
+    public static PdfSignatureInfo Map(DevExpress.Pdf.PdfSignatureInfo data)
     {
         return new PdfSignatureInfo
         {
@@ -13,8 +13,7 @@ internal class PdfSignatureInfoMapper
             ContactInfo = data.ContactInfo,
             Location = data.Location,
             Reason = data.Reason,
-            SigningTime = data.SigningTime,
-            Valid = valid
+            SigningTime = data.SigningTime
         };
     }
 }

@@ -7,6 +7,5 @@ namespace Selnotor.Pdf.Signatures.API.Models
         public string Location { get; init; }
         public string Reason { get; init; }
         public DateTimeOffset? SigningTime { get; init; }
-        public bool Valid { get; init; }
     }
 }

@@ -18,7 +18,7 @@ public class DocumentSignatureGridModelMapper
             Reason = data.Reason,
             SignerName = data.SignerName,
             SigningTime = data.SigningTime,
-            Valid = data.Valid,
+        
         };
 
         return ret;

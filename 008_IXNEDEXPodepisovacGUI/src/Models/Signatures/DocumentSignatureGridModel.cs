@@ -36,11 +36,5 @@ namespace IXNEDEX.Podepisovac.GUI.Models.Signatures
         /// </summary>
         [Display(Name = "Kontaktní informace")]
         public string? ContactInfo { get; set; }
-
-        /// <summary>
-        /// Podpísané dáta sú nezmenené (a časové razítko patrí k podpisu).
-        /// </summary>
-        [Display(Name = "Platný podpis")]
-        public bool Valid { get; set; }
     }
 }
