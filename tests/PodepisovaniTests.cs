@@ -12,8 +12,13 @@ using IXNEDEX.Selnotor.API.Models.Certifikaty;
 using IXNEDEX.Selnotor.API.Models.Certifikaty.In;
 using IXNEDEX.Selnotor.GUI.Certifikaty;
 using IXNEDEX.Selnotor.GUI.Zaznamy.Stitky;
+using Org.BouncyCastle.Asn1;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Utilities.Encoders;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
+using Selnotor.Certificates.UI;
+using Selnotor.Certificates.UI.Models;
 using Selnotor.RestApi.Client.Exceptions;
 using WinForms.FileHelpers.FilePickers.Models;
 using WinForms.Utils;
@@ -152,6 +157,44 @@ namespace IXNEDEX.Podepisovac.Tests
 
             Assert.Equal("Ing. Jan Novák", row.SignerName);
             Assert.InRange(row.SigningTime.Value, DateTimeOffset.Now.AddMinutes(-10), DateTimeOffset.Now.AddMinutes(1));
+        }
+
+        // The signed record signed twice more in the window: every signature's byte range still verifies (BouncyCastle over the file).
+        [Fact]
+        public void J23_SignaturesAddedInTheWindowKeepTheEarlierOnesValid()
+        {
+            using var window = new DocumentSignaturesOverviewWindow { File = new FileModel { Name = "zaznam.pdf", Path = "/tmp/zaznam.pdf", Data = signedPdf.Value } };
+            X509Certificate2 local = null;
+            for (int i = 1; i <= 2; i++)
+            {
+                When(f =>
+                {
+                    var rows = f is LocalCertificatesOverviewWindow ? Field<GridControl>(f, "grid").DataSource as IList<CertificateGridModel> : null;
+                    var row = rows?.ToList().FindIndex(r => r.Sha1Hash == cert.Sha1Hash) ?? -1;
+                    if (row < 0) return false;
+                    local = rows[row].Original;
+                    Field<GridView>(f, "gridView").SelectRow(row);
+                    Click(f, "chooseCertificateButton_Click");
+                    return true;
+                });
+                Click(window, "addSignatureButton_ItemClick");
+                PumpUntil(() => boxes.Count(b => b == "Podpis byl přidán.") == i, 30000);
+            }
+
+            Assert.Equal(3, ((IEnumerable<DocumentSignatureGridModel>)Field<GridControl>(window, "grid").DataSource).Count());
+            var pdf = window.File.Data;
+            var text = System.Text.Encoding.ASCII.GetString(pdf);
+            var ranges = System.Text.RegularExpressions.Regex.Matches(text, @"/ByteRange\s*\[\s*(\d+) (\d+) (\d+) (\d+)").Cast<System.Text.RegularExpressions.Match>()
+                .Select(m => Enumerable.Range(1, 4).Select(g => int.Parse(m.Groups[g].Value)).ToArray()).ToList();
+            Assert.Equal(3, ranges.Count);
+            var signer = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(local.RawData);
+            foreach (var r in ranges)
+            {
+                var signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
+                var contents = new Asn1InputStream(Hex.Decode(text.Substring(r[1] + 1, r[2] - r[1] - 2))).ReadObject(); // without the zero padding
+                var cms = new CmsSignedData(new CmsProcessableByteArray(signed), Org.BouncyCastle.Asn1.Cms.ContentInfo.GetInstance(contents));
+                Assert.True(cms.GetSignerInfos().GetSigners().Cast<SignerInformation>().Single().Verify(signer));
+            }
         }
 
         static List<DocumentSignatureGridModel> Signatures(byte[] pdf)

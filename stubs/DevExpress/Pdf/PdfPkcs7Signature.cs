@@ -11,13 +11,11 @@ namespace DevExpress.Pdf
     public class PdfPkcs7Signature
     {
         readonly byte[] signedBytes, contents;
-        readonly bool coversWholeFile;
 
-        internal PdfPkcs7Signature(byte[] signedBytes, byte[] contents, bool coversWholeFile)
+        internal PdfPkcs7Signature(byte[] signedBytes, byte[] contents)
         {
             this.signedBytes = signedBytes;
             this.contents = contents;
-            this.coversWholeFile = coversWholeFile;
         }
 
         SignerInformation Signer(out Org.BouncyCastle.X509.X509Certificate cert)
@@ -52,10 +50,10 @@ namespace DevExpress.Pdf
             return new X509Certificate2(cert.GetEncoded());
         }
 
-        // True when the signature is valid for the bytes covered and nothing was appended after it.
+        // True when the signature is valid for the bytes its byte range covers.
         public bool VerifySignature()
         {
-            try { return coversWholeFile && Signer(out var cert).Verify(cert); }
+            try { return Signer(out var cert).Verify(cert); }
             catch (Exception) { return false; }
         }
 
