@@ -137,9 +137,9 @@ namespace IXNEDEX.Podepisovac.Tests
                 Click(uc, "copyFieldsToInsertFormButton_ItemClick");
                 PumpUntil(() => Window<GeodetickyProtokolInsertUC>()?.TechnologieMereniItems?.Count > 0);
                 var insert = Window<GeodetickyProtokolInsertUC>();
-                PumpUntil(() => insert.OverilItems?.Count > 1);
+                PumpUntil(() => insert.Overil != null);
                 Assert.Equal(source.Nazev, insert.Nazev);
-                insert.Overil = insert.OverilItems.First(o => o?.User.ID == source.Original.Overil.ID);
+                Assert.Equal(source.Original.Overil.ID, insert.Overil.User.ID);
                 Click(insert, "saveButton_Click");
                 PumpUntil(() => boxes.Texts.Count == 1);
                 Assert.StartsWith("V systému už existuje protokol s pořadovým číslem", boxes.Texts[0]);
@@ -148,7 +148,7 @@ namespace IXNEDEX.Podepisovac.Tests
                 Click(insert, "saveButton_Click");
                 PumpUntil(() => uc.Items.Count == count + 1);
                 var added = Server(() => Client.GetGeodetickeProtokolyAsync(TypGeodetickeEvidenceEnum.Zhotovitel, 1)).Single(p => p.PoradoveCisloVEvidenciAZI == "999/2025");
-                Assert.Equal(source.Nazev, added.Nazev);
+                Assert.Equal((source.Nazev, source.Original.Overil.ID), (added.Nazev, added.Overil.ID));
 
                 Select(uc, "gridView", added.ID);
                 Click(uc, "editPoznamkaButton_ItemClick");

@@ -113,7 +113,7 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
       StaniceniDo = null;
 
       if (ToBeLoadedFrom != null) {
-        LoadFrom(ToBeLoadedFrom);
+        await LoadFrom(ToBeLoadedFrom);
 
         // A prefilled number still equals the source protocol's number, which the duplicate check
         // rejects for the same verifier.
@@ -121,13 +121,14 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
       }
     }
 
-    private void LoadFrom(GeodetickyProtokol/*!*/ data) {
+    private async Task LoadFrom(GeodetickyProtokol/*!*/ data) {
       Nazev = data.Nazev;
       StavebniObjekt = StavebniObjektItems.Find(item => item?.ID == data.StavebniObjekt.ID);
       Vrstva = data.Vrstva;
       Meril = data.Meril;
       VztahujeSeKObdobiOd = data.VztahujeSeKObdobiOd;
       VztahujeSeKObdobiDo = data.VztahujeSeKObdobiDo;
+      await SetOverilItems(data.StavebniObjekt.ID);
       Overil = OverilItems.Find(item => item?.User.ID == data.Overil.ID);
       DatumOvereni = data.DatumOvereni;
       PoradoveCisloVEvidenciAzi = data.PoradoveCisloVEvidenciAZI;
