@@ -44,14 +44,8 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
                 mechanizaceUC.StavbaID = value.Stavba.ID;
 
                 _pracovniSkupina = value;
-                // Filled here: a control on a tab never shown gets no Load, yet its rows are saved.
-                InitializeForm();
-                LoadFromData(value);
-
-                // This runs after LoadFromData, so the lists are filled even when the crew type leaves
-                // them disabled.
-                osobyUC.Enabled = value.Typ.ObsahujeOsoby;
-                mechanizaceUC.Enabled = value.Typ.ObsahujeMechanizaci;
+                // Filled here, not on Load: a control on a tab never shown gets no Load, yet its rows are saved.
+                ZaznamyPouzitiPracovniSkupinyInsertUC_Load(this, EventArgs.Empty);
             }
         }
 
@@ -69,6 +63,20 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.ZaznamyPouziti
         {
             get => mechanizaceUC.Items;
             set => mechanizaceUC.Items = value;
+        }
+
+        /// <summary>
+        /// Runs from the PracovniSkupina setter, because this handler reads its Typ and lists directly.
+        /// </summary>
+        private void ZaznamyPouzitiPracovniSkupinyInsertUC_Load(object sender, EventArgs e)
+        {
+            InitializeForm();
+            LoadFromData(PracovniSkupina);
+
+            // This runs after LoadFromData, so the lists are filled even when the crew type leaves
+            // them disabled.
+            osobyUC.Enabled = PracovniSkupina.Typ.ObsahujeOsoby;
+            mechanizaceUC.Enabled = PracovniSkupina.Typ.ObsahujeMechanizaci;
         }
 
         private void InitializeForm()
