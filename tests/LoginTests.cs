@@ -5,6 +5,8 @@ using DevExpress.XtraEditors;
 using IXNEDEX.Podepisovac.GUI;
 using IXNEDEX.Podepisovac.GUI.Auth;
 using IXNEDEX.Selnotor.API.Models.Authentication.Combined;
+using IXNEDEX.Selnotor.GUI.Authorization.Models.Scoped;
+using IXNEDEX.Selnotor.GUI.OpravneniOsob.OpravneniOsob.Models;
 using OrliOko.Desktop;
 using WinForms.CredentialsPersisting;
 using WinForms.Utils;
@@ -102,17 +104,21 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void DetailsShowTheLoggedInUser()
+        public void DetailsShowTheUsersRolesOnConstructionsAndPermissions()
         {
-            LogInAs("svoboda", "heslo2");
+            LogInAs("novak", "heslo1");
             AnswerMessageBoxes(DialogResult.OK);
-            typeof(MainWindow).GetMethod("userInfoButton_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<MainWindow>(), new object[] { null, null });
+            IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));
+            All(Get<MainWindow>()).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Detaily").PerformClick();
             var window = Application.OpenForms.OfType<BasicContainerWindow>().Last();
             try
             {
-                PumpUntil(() => Find<TextEdit>(window, "emailTextEdit").Text != "");
-                Assert.Equal("Detaily uživatele Petr Svoboda (ID 2)", window.Text);
-                Assert.Equal("petr.svoboda@geo-brno.example", Find<TextEdit>(window, "emailTextEdit").Text);
+                List<T> Rows<T>(string uc) => Find<DevExpress.XtraGrid.GridControl>(Find<Control>(window, uc), "grid").DataSource as List<T>;
+                PumpUntil(() => Rows<UserWithRolesForScopeGridModel>("scopedAuthorizationInfoUC")?.Count > 0 && Rows<OpravneniGridModel>("opravneniUC")?.Count > 0);
+                Assert.Equal("Detaily uživatele Ing. Jan Novák (ID 1)", window.Text);
+                Assert.Equal("jan.novak@stavby-praha.example", Find<TextEdit>(window, "emailTextEdit").Text);
+                Assert.Equal(new[] { "D35 Opatovice - Časy: Stavbyvedoucí", "I/37 Obchvat Chrudimi: Stavbyvedoucí" }, Rows<UserWithRolesForScopeGridModel>("scopedAuthorizationInfoUC").Select(r => r.StavbaStr + ": " + r.Role));
+                Assert.Equal("0012345", Rows<OpravneniGridModel>("opravneniUC").Single().Cislo);
             }
             finally { window.Close(); }
         }

@@ -222,7 +222,7 @@ namespace IXNEDEX.Selnotor.GUI.Users
             this.opravneniUC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.opravneniUC.Items = null;
             this.opravneniUC.Location = new System.Drawing.Point(2, 23);
-            this.opravneniUC.Mode = global::WinForms.Utils.UserControlMode.Edit;
+            this.opravneniUC.Mode = global::WinForms.Utils.UserControlMode.AddingNewAndModifyingOwn;
             this.opravneniUC.Name = "opravneniUC";
             this.opravneniUC.ShowGridGroupPanel = false;
             this.opravneniUC.ShowToolbar = false;
@@ -287,7 +287,7 @@ namespace IXNEDEX.Selnotor.GUI.Users
             // scopedAuthorizationInfoUC
             // 
             this.scopedAuthorizationInfoUC.AlwaysShowFindPanel = false;
-            this.scopedAuthorizationInfoUC.Mode = global::WinForms.Utils.UserControlMode.Edit;
+            this.scopedAuthorizationInfoUC.Mode = global::WinForms.Utils.UserControlMode.CurrentUser;
             this.scopedAuthorizationInfoUC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.scopedAuthorizationInfoUC.Location = new System.Drawing.Point(2, 23);
             this.scopedAuthorizationInfoUC.Name = "scopedAuthorizationInfoUC";
