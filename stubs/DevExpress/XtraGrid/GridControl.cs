@@ -28,6 +28,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(splitter);
             Controls.Add(detailTabs);
             Controls.Add(findPanel);
+            // The detail tabs take at most half of a small grid, so that its own rows stay in sight.
+            SizeChanged += (s, e) => detailTabs.Height = Math.Min(160, Height / 2);
             Size = new Size(400, 200);
         }
 
