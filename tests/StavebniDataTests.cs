@@ -143,6 +143,7 @@ namespace IXNEDEX.Podepisovac.Tests
                 Click(insert, "saveButton_Click");
                 PumpUntil(() => boxes.Texts.Count == 1);
                 Assert.StartsWith("V systému už existuje protokol s pořadovým číslem", boxes.Texts[0]);
+                Assert.Contains(insert.Overil, insert.OverilItems); // shown as the lookup's choice
 
                 insert.PoradoveCisloVEvidenciAzi = "999/2025";
                 Click(insert, "saveButton_Click");

@@ -128,7 +128,8 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
       Meril = data.Meril;
       VztahujeSeKObdobiOd = data.VztahujeSeKObdobiOd;
       VztahujeSeKObdobiDo = data.VztahujeSeKObdobiDo;
-      await SetOverilItems(data.StavebniObjekt.ID);
+      // The verifiers of the object just set, which its change handler is loading.
+      await overilItemsLoading;
       Overil = OverilItems.Find(item => item?.User.ID == data.Overil.ID);
       DatumOvereni = data.DatumOvereni;
       PoradoveCisloVEvidenciAzi = data.PoradoveCisloVEvidenciAZI;
@@ -547,8 +548,10 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
       // while the request runs.
       OverilItems = [];
 
-      await SetOverilItems(selectedStavebniObjekt.ID);
+      await (overilItemsLoading = SetOverilItems(selectedStavebniObjekt.ID));
     }
+
+    private Task overilItemsLoading = Task.CompletedTask;
 
     /// <summary>
     /// The verifier list depends on both the selected object and the evidence type, through the
