@@ -270,19 +270,6 @@ namespace IXNEDEX.Podepisovac.Tests
             Assert.Equal(2, Client.GetAuthorizationInfoForUserAsync(3).Result.GlobalRoles.Single().ID);
         }
 
-        static T Show<T>(T uc) where T : Control
-        {
-            BasicContainerWindow.Show(uc, uc.Name);
-            return uc;
-        }
-
-        static T Opened<T>() where T : Control
-        {
-            T uc = null;
-            PumpUntil(() => (uc = Application.OpenForms.OfType<BasicContainerWindow>().Select(w => w.Content).OfType<T>().LastOrDefault()) != null);
-            return uc;
-        }
-
         // A modal window keeps its own message loop, so what the test does in it runs from a timer once it shows.
         static void OnDialog<T>(Action<T> act) where T : Control
         {
@@ -296,33 +283,6 @@ namespace IXNEDEX.Podepisovac.Tests
             };
             timer.Start();
         }
-
-        static T Field<T>(object owner, string name)
-        {
-            var type = owner.GetType();
-            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-                type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        static void Click(object owner, string name)
-        {
-            var item = Field<object>(owner, name);
-            if (item is BarItem bar)
-                typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, null);
-            else
-                ((Button)item).PerformClick();
-        }
-
-        static void ChooseStavba(Control uc, int stavbaID)
-        {
-            var lookUp = Field<BarEditItem>(uc, "stavbaLookUpEdit");
-            List<StavbaComboBoxModel> stavby = null;
-            PumpUntil(() => (stavby = ((RepositoryItemLookUpEdit)lookUp.Edit).DataSource as List<StavbaComboBoxModel>) != null);
-            lookUp.EditValue = stavby.Single(s => s?.ID == stavbaID);
-        }
-
-        static List<T> Rows<T>(Control uc) => Field<GridControl>(uc, "grid").DataSource as List<T> ?? new List<T>();
 
         static void Select(Control uc, int id)
         {

@@ -292,19 +292,6 @@ namespace IXNEDEX.Podepisovac.Tests
             obory.SetSelectedItems(obory.GetLookUpEditItems<OborOpravneniComboBoxModel>().Take(1).ToList());
         }
 
-        static T Show<T>(T uc) where T : Control
-        {
-            BasicContainerWindow.Show(uc, uc.Name);
-            return uc;
-        }
-
-        static T Opened<T>() where T : Control
-        {
-            T uc = null;
-            PumpUntil(() => (uc = Application.OpenForms.OfType<BasicContainerWindow>().Select(w => w.Content).OfType<T>().LastOrDefault()) != null);
-            return uc;
-        }
-
         // Acts on a window (or the content of one) once it is open, also while a modal window runs; act says when it is done.
         static void WhenOpened<T>(Func<T, bool> act) where T : Control
         {
@@ -330,17 +317,6 @@ namespace IXNEDEX.Podepisovac.Tests
         {
             Wait((Task)task);
             return task.Result;
-        }
-
-        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
-        static void Click(object owner, string name)
-        {
-            var item = Field<object>(owner, name);
-            if (item is BarItem bar)
-                typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, null);
-            else
-                ((Button)item).PerformClick();
         }
 
         // Selects the row of the grid "gridView" whose item has the given ID (or Original.ID).

@@ -307,8 +307,6 @@ namespace IXNEDEX.Podepisovac.Tests
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));
 
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Private).GetValue(o);
-
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Private).Invoke(o, new object[] { null, null });
     }
 }

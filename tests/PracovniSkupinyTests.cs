@@ -194,43 +194,6 @@ namespace IXNEDEX.Podepisovac.Tests
             Click(dialog, "confirmButton");
         }
 
-        static T Show<T>(T uc) where T : Control
-        {
-            BasicContainerWindow.Show(uc, uc.Name);
-            return uc;
-        }
-
-        static T Opened<T>() where T : Control
-        {
-            T uc = null;
-            PumpUntil(() => (uc = Application.OpenForms.OfType<BasicContainerWindow>().Select(w => w.Content).OfType<T>().LastOrDefault()) != null);
-            return uc;
-        }
-
-        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
-        static void Click(object owner, string name)
-        {
-            var item = Field<object>(owner, name);
-            if (item is BarItem bar)
-            {
-                Assert.True(bar.Enabled, name);
-                typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, null);
-            }
-            else
-                ((Button)item).PerformClick();
-        }
-
-        static void ChooseStavba(Control uc, int stavbaID)
-        {
-            var lookUp = Field<BarEditItem>(uc, "stavbaLookUpEdit");
-            List<StavbaComboBoxModel> stavby = null;
-            PumpUntil(() => (stavby = ((RepositoryItemLookUpEdit)lookUp.Edit).DataSource as List<StavbaComboBoxModel>) != null);
-            lookUp.EditValue = stavby.FindByID(stavbaID);
-        }
-
-        static List<T> Rows<T>(Control uc) => Field<GridControl>(uc, "grid").DataSource as List<T> ?? new List<T>();
-
         // The group once the list shows it, as the server has it.
         static PracovniSkupina Listed(PracovniSkupinyUC uc, string nazev)
         {

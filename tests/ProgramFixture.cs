@@ -1,4 +1,8 @@
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DIHelpers;
 using IXNEDEX.Podepisovac.Launcher;
 using IXNEDEX.Podepisovac.Launcher.UrlHandling;
@@ -6,7 +10,10 @@ using IXNEDEX.Selnotor.API.Models.Authentication.Combined;
 using IXNEDEX.Selnotor.Client.Auth;
 using IXNEDEX.Selnotor.RestApi.Client;
 using IXNEDEX.Selnotor.RestApi.Models.Authorization.Info;
+using IXNEDEX.Selnotor.GUI.Shared.Models;
 using Microsoft.Extensions.DependencyInjection;
+using WinForms.Utils;
+using Xunit;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
@@ -77,6 +84,54 @@ namespace IXNEDEX.Podepisovac.Tests
         public static void Await(Task task) => Await(task.ContinueWith(t => { t.GetAwaiter().GetResult(); return 0; }));
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        // A screen in its own window, as the menus open it.
+        public static T Show<T>(T uc) where T : Control
+        {
+            BasicContainerWindow.Show(uc, uc.Name);
+            return uc;
+        }
+
+        // The content of the last window of that type once it is open.
+        public static T Opened<T>() where T : Control
+        {
+            T uc = null;
+            PumpUntil(() => (uc = Application.OpenForms.OfType<BasicContainerWindow>().Select(w => w.Content).OfType<T>().LastOrDefault()) != null);
+            return uc;
+        }
+
+        // A private field of the owner's class or of a base class.
+        public static T Field<T>(object owner, string name)
+        {
+            var type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        // Clicks the (enabled) bar item or button in the owner's field of that name.
+        public static void Click(object owner, string name)
+        {
+            var item = Field<object>(owner, name);
+            if (item is BarItem bar)
+            {
+                Assert.True(bar.Enabled, name);
+                typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, null);
+            }
+            else
+                ((Button)item).PerformClick();
+        }
+
+        // Picks the construction in the screen's "Stavba" lookup once its items are loaded.
+        public static void ChooseStavba(Control uc, int stavbaID)
+        {
+            var lookUp = Field<BarEditItem>(uc, "stavbaLookUpEdit");
+            List<StavbaComboBoxModel> stavby = null;
+            PumpUntil(() => (stavby = ((RepositoryItemLookUpEdit)lookUp.Edit).DataSource as List<StavbaComboBoxModel>) != null);
+            lookUp.EditValue = stavby.Single(s => s?.ID == stavbaID);
+        }
+
+        public static List<T> Rows<T>(Control uc) => Field<GridControl>(uc, "grid").DataSource as List<T> ?? new List<T>();
 
         static System.Windows.Forms.Timer boxTimer;
 

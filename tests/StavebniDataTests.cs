@@ -26,8 +26,6 @@ namespace IXNEDEX.Podepisovac.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Private).GetValue(o);
-
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Private).Invoke(o, new object[] { null, null });
 
         static void Select(object uc, string view, int id)
