@@ -225,6 +225,7 @@ namespace IXNEDEX.Podepisovac.Tests
         {
             var azi = Get<IAutorizaceAZIService>();
             Assert.Equal(new[] { "a", "b", "c" }, Wait(azi.Get(1234)).OboryOpravneni);
+            Assert.Equal(new[] { "a", "b" }, Wait(azi.Get(2077)).OboryOpravneni);
             Assert.Null(Wait(azi.Get(999)));
             Assert.Equal(new DateTime(2028, 6, 30), Wait(Get<IOpravneniKOOService>().Get("Jan", "Novák")).KonecPlatnosti);
             Assert.Null(Wait(Get<IOpravneniKOOService>().Get("Abc/1/KOO/2020")));

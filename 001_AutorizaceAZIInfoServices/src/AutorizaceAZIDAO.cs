@@ -3,6 +3,7 @@ using DevExpress.Spreadsheet;
 using Microsoft.Extensions.Configuration;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -72,7 +73,7 @@ namespace AutorizaceAZIInfo.Services
             // Duplicate header texts keep the rightmost column's index.
             for (int i = 0; i <= workSheet.Columns.LastUsedIndex; i++)
             {
-                var headerValue = workSheet[0, i].Value.TextValue.Trim();
+                var headerValue = GetCellText(workSheet[0, i]);
                 columnHeaderIndexes[headerValue] = i;
             }
 
@@ -83,10 +84,10 @@ namespace AutorizaceAZIInfo.Services
             {
                 try
                 {
-                    var prijmeni = workSheet[i, columnHeaderIndexes[PrijmeniColumnHeader]].Value.TextValue.Trim();
-                    var jmeno = workSheet[i, columnHeaderIndexes[JmenoColumnHeader]].Value.TextValue.Trim();
-                    var obory = workSheet[i, columnHeaderIndexes[OboryOpravneniColumnHeader]].Value.TextValue.Trim();
-                    var cisloOpravneniText = workSheet[i, columnHeaderIndexes[CisloOpravneniColumnHeader]].Value.TextValue.Trim();
+                    var prijmeni = GetCellText(workSheet[i, columnHeaderIndexes[PrijmeniColumnHeader]]);
+                    var jmeno = GetCellText(workSheet[i, columnHeaderIndexes[JmenoColumnHeader]]);
+                    var obory = GetCellText(workSheet[i, columnHeaderIndexes[OboryOpravneniColumnHeader]]);
+                    var cisloOpravneniText = GetCellText(workSheet[i, columnHeaderIndexes[CisloOpravneniColumnHeader]]);
 
                     // A row with only a surname filled and every other field blank is skipped
                     // rather than rejected.
@@ -105,9 +106,9 @@ namespace AutorizaceAZIInfo.Services
                     }
                     var cisloOpravneni = int.Parse(cisloOpravneniText);
 
-                    // Split on whitespace keeps only the standalone letters a, b and c; other
-                    // tokens are dropped, so "a, b" yields only b.
-                    var oborList = obory.Split().Where(x => x == "a" || x == "b" || x == "c").ToList();
+                    // Split on whitespace and commas keeps only the standalone letters a, b and c;
+                    // other tokens are dropped, so "a, b" yields a and b.
+                    var oborList = Regex.Split(obory, @"[\s,]+").Where(x => x == "a" || x == "b" || x == "c").ToList();
 
                     autorizaceAZIList.Add(new AutorizaceAZI()
                     {
@@ -128,6 +129,13 @@ namespace AutorizaceAZIInfo.Services
             }
 
             return autorizaceAZIList;
+        }
+
+        private static string GetCellText(Cell cell)
+        {
+            var value = cell.Value;
+            var text = value.IsNumeric ? value.NumericValue.ToString(CultureInfo.InvariantCulture) : value.TextValue;
+            return (text ?? string.Empty).Trim();
         }
 
         private void ValidateRequiredColumnHeaders(Dictionary<string, int> columnHeaderIndexes)

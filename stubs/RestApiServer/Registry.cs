@@ -18,16 +18,17 @@ public partial class Server
                     $"<td class=\"views-field views-field-field-firstname\">{SecurityElement.Escape(o.Jmeno)}</td><td class=\"views-field views-field-title\">{o.Cislo}</td>" +
                     $"<td class=\"views-field views-field-field-spec\">{o.Obory}</td></tr></tbody></table>") + "</body></html>");
             };
-        paths["GET /cuzk/azi.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Č. ÚO", "Rozsah oprávnění *"], s.Registry.Azi.Select(o => new[] { o.Prijmeni, o.Jmeno, o.Cislo, o.Obory }));
-        paths["GET /sheets/koo.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Číslo osvědčení", "Datum skončení platnosti"], s.Registry.Koo.Select(o => new[] { o.Prijmeni, o.Jmeno, o.Cislo, o.Konec }));
-        paths["GET /sheets/prev.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Číslo osvědčení", "Datum skončení platnosti"], s.Registry.Prev.Select(o => new[] { o.Prijmeni, o.Jmeno, o.Cislo, o.Konec }));
+        paths["GET /cuzk/azi.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Č. ÚO", "Rozsah oprávnění *"], s.Registry.Azi.Select(o => new object[] { o.Prijmeni, o.Jmeno, int.Parse(o.Cislo), o.Obory }));
+        paths["GET /sheets/koo.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Číslo osvědčení", "Datum skončení platnosti"], s.Registry.Koo.Select(o => new object[] { o.Prijmeni, o.Jmeno, o.Cislo, DateTime.Parse(o.Konec) }));
+        paths["GET /sheets/prev.xlsx"] = hc => Xlsx(hc, ["Příjmení", "Jméno", "Číslo osvědčení", "Datum skončení platnosti"], s.Registry.Prev.Select(o => new object[] { o.Prijmeni, o.Jmeno, o.Cislo, DateTime.Parse(o.Konec) }));
     }
 
-    // One sheet of text cells, written by the DevExpress stand-in's spreadsheet writer (linked).
-    static void Xlsx(HttpListenerContext hc, string[] header, IEnumerable<string[]> rows)
+    // One sheet as exported registers hold it (numbers and dates as such), written by the DevExpress stand-in's
+    // spreadsheet writer (linked).
+    static void Xlsx(HttpListenerContext hc, string[] header, IEnumerable<object[]> rows)
     {
         var ms = new MemoryStream();
-        DevExpress.XtraGrid.XlsxWriter.Write(ms, rows.Prepend(header).Select(r => (object[])r).ToList());
+        DevExpress.XtraGrid.XlsxWriter.Write(ms, rows.Prepend(header).ToList());
         hc.Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
         hc.Response.OutputStream.Write(ms.ToArray());
     }

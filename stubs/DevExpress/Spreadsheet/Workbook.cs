@@ -1,12 +1,11 @@
 // Stand-in for the vendor's DevExpress WinForms library (not the real one): only what this project uses.
 using System.Collections;
-using System.Globalization;
 using System.IO;
 using ExcelDataReader;
 
 namespace DevExpress.Spreadsheet
 {
-    // Read-only workbook (.xlsx/.xls through ExcelDataReader); every cell is kept as its displayed text.
+    // Read-only workbook (.xlsx/.xls through ExcelDataReader); every cell keeps its text, number or date.
     public class Workbook : IDisposable
     {
         public List<Worksheet> Worksheets { get; } = new List<Worksheet>();
@@ -17,39 +16,31 @@ namespace DevExpress.Spreadsheet
             using var reader = ExcelReaderFactory.CreateReader(new MemoryStream(data));
             do
             {
-                var rows = new List<string[]>();
+                var rows = new List<object[]>();
                 while (reader.Read())
-                    rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => Text(reader.GetValue(i))).ToArray());
+                    rows.Add(Enumerable.Range(0, reader.FieldCount).Select(reader.GetValue).ToArray());
                 Worksheets.Add(new Worksheet(rows));
             } while (reader.NextResult());
         }
-
-        static string Text(object value) => value switch
-        {
-            null => "",
-            DateTime d => d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString(),
-            IFormattable f => f.ToString(null, CultureInfo.CurrentCulture),
-            _ => value.ToString(),
-        };
 
         public void Dispose() { }
     }
 
     public class Worksheet
     {
-        readonly List<string[]> rows;
+        readonly List<object[]> rows;
 
-        internal Worksheet(List<string[]> rows)
+        internal Worksheet(List<object[]> rows)
         {
             this.rows = rows;
-            var used = rows.Select(r => Array.FindLastIndex(r, c => c.Length > 0)).ToList();
+            var used = rows.Select(r => Array.FindLastIndex(r, c => c != null && !"".Equals(c))).ToList();
             Rows = new RowCollection(this, Math.Max(0, used.FindLastIndex(i => i >= 0)));
             Columns = new ColumnCollection { LastUsedIndex = Math.Max(0, used.DefaultIfEmpty(-1).Max()) };
         }
 
         public RowCollection Rows { get; }
         public ColumnCollection Columns { get; }
-        public Cell this[int row, int column] => new Cell(row < rows.Count && column < rows[row].Length ? rows[row][column] : "");
+        public Cell this[int row, int column] => new Cell(row < rows.Count && column < rows[row].Length ? rows[row][column] : null);
     }
 
     public class ColumnCollection { public int LastUsedIndex { get; internal set; } }
@@ -73,13 +64,19 @@ namespace DevExpress.Spreadsheet
 
     public class Cell
     {
-        internal Cell(string text) { Value = new CellValue(text); }
+        internal Cell(object value) { Value = new CellValue(value); }
         public CellValue Value { get; }
     }
 
     public class CellValue
     {
-        internal CellValue(string text) { TextValue = text; }
-        public string TextValue { get; }
+        readonly object value;
+        internal CellValue(object value) { this.value = value; }
+        // As in the real library: null unless the cell holds text.
+        public string TextValue => value as string;
+        public bool IsNumeric => value is double;
+        public double NumericValue => IsNumeric ? (double)value : 0;
+        public bool IsDateTime => value is DateTime;
+        public DateTime DateTimeValue => IsDateTime ? (DateTime)value : DateTime.MinValue;
     }
 }

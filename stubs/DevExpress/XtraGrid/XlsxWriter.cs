@@ -7,7 +7,7 @@ using System.Text;
 
 namespace DevExpress.XtraGrid
 {
-    // Writes one sheet of plain values as a minimal SpreadsheetML package.
+    // Writes one sheet of plain values (text, numbers, dates) as a minimal SpreadsheetML package.
     internal static class XlsxWriter
     {
         const string Ns = "http://schemas.openxmlformats.org/", Rel = Ns + "officeDocument/2006/relationships";
@@ -31,6 +31,8 @@ namespace DevExpress.XtraGrid
                     if (v == null) sheet.Append("<c/>");
                     else if (v is int || v is long || v is short || v is double || v is float || v is decimal)
                         sheet.Append("<c><v>").Append(Convert.ToString(v, CultureInfo.InvariantCulture)).Append("</v></c>");
+                    else if (v is DateTime d)
+                        sheet.Append("<c s=\"1\"><v>").Append(d.ToOADate().ToString(CultureInfo.InvariantCulture)).Append("</v></c>");
                     else
                         sheet.Append("<c t=\"inlineStr\"><is><t xml:space=\"preserve\">").Append(SecurityElement.Escape(v.ToString())).Append("</t></is></c>");
                 }
@@ -40,10 +42,15 @@ namespace DevExpress.XtraGrid
             using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
             {
                 Add(zip, "[Content_Types].xml", "<Types xmlns=\"" + Ns + "package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>"
-                    + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
+                    + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/>"
+                    + "<Override PartName=\"/xl/styles.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.styles+xml\"/></Types>");
                 Add(zip, "_rels/.rels", Rels("officeDocument", "xl/workbook.xml"));
                 Add(zip, "xl/workbook.xml", "<workbook xmlns=\"" + Ns + "spreadsheetml/2006/main\" xmlns:r=\"" + Rel + "\"><sheets><sheet name=\"Sheet1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
-                Add(zip, "xl/_rels/workbook.xml.rels", Rels("worksheet", "worksheets/sheet1.xml"));
+                Add(zip, "xl/_rels/workbook.xml.rels", Rels("worksheet", "worksheets/sheet1.xml").Replace("</Relationships>",
+                    "<Relationship Id=\"rId2\" Type=\"" + Rel + "/styles\" Target=\"styles.xml\"/></Relationships>"));
+                // Style 1 is the built-in short date format (14), so date cells read back as dates.
+                Add(zip, "xl/styles.xml", "<styleSheet xmlns=\"" + Ns + "spreadsheetml/2006/main\"><fonts count=\"1\"><font/></fonts><fills count=\"1\"><fill/></fills>"
+                    + "<borders count=\"1\"><border/></borders><cellStyleXfs count=\"1\"><xf/></cellStyleXfs><cellXfs count=\"2\"><xf/><xf numFmtId=\"14\" applyNumberFormat=\"1\"/></cellXfs></styleSheet>");
                 Add(zip, "xl/worksheets/sheet1.xml", sheet.ToString());
             }
         }
