@@ -69,7 +69,7 @@ namespace AutorizaceCKAITInfo.Data {
             }
             // The XPath starts with "//", so it searches the whole document, not just this table;
             // the td lookups below do the same.
-            HtmlNode tableRowNode = tableContainerNode.SelectSingleNode("//tr");  // Je mozne, ze c.autorizace je neplatne
+            HtmlNode tableRowNode = tableContainerNode.SelectSingleNode("//tr[td]");  // Je mozne, ze c.autorizace je neplatne
             if (tableRowNode == null) {
                 return null;
             }
