@@ -44,8 +44,8 @@ namespace AutorizaceCKAITInfo.Services
                 // its inner space and matches only a code with that space.
                 oborKodTrimmed = oborKodTrimmed.Replace("\"", string.Empty);
                 OborAutorizaceCkait o = znameObory.Find(znamyObor => znamyObor.Kod == oborKodTrimmed);
-                // One entry is added per listed code, in input order, so duplicates repeat.
-                result.Add(o);
+                // One entry is added per matched code, in input order, so duplicates repeat.
+                if (o != null) result.Add(o);
             }
             return result;
         }
