@@ -58,8 +58,14 @@ namespace EmailExceptionReporter
             // Build throws ArgumentException when address, password or host is blank, after the
             // message has been assembled.
             var smtpClient = smtpClientBuilder.Build();
-            // timeoutMs is never applied to the client.
-            await smtpClient.SendMailAsync(message);
+            // timeoutMs bounds the whole asynchronous send.
+            var sendTask = smtpClient.SendMailAsync(message);
+            if (await Task.WhenAny(sendTask, Task.Delay(timeoutMs)) != sendTask)
+            {
+                smtpClient.SendAsyncCancel();
+                throw new TimeoutException("Sending the email did not complete within the configured timeout.");
+            }
+            await sendTask;
         }
 
         private static Attachment Map(EmailAttachment data)
