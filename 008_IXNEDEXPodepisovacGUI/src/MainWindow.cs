@@ -36,6 +36,7 @@ namespace IXNEDEX.Podepisovac.GUI
         private readonly UrlHandlingProcess.UrlHandlingService urlHandlingService;
         private readonly GlobalAuthorizationService globalAuthorizationService;
         private readonly RestApiClient client;
+        private bool versionCheckExitRequested;
 
         /// <summary>
         /// Builds the controls and shows the local version. It is private, so it runs only through
@@ -92,6 +93,10 @@ namespace IXNEDEX.Podepisovac.GUI
             // CheckOnlineVersion catches every exception itself, so none escapes this async void
             // handler from that call.
             await CheckOnlineVersion();
+            if (versionCheckExitRequested)
+            {
+                return;
+            }
             Enabled = true;
 
             loginUIService.TryAutoLogIn();
@@ -144,6 +149,7 @@ namespace IXNEDEX.Podepisovac.GUI
             catch (Exception e)
             {
                 XtraMessageBox.Show("Kontrola verze selhala. Aplikace bude ukončena." + Environment.NewLine + e.GetExceptionStackMessages(3), "Chyba");
+                versionCheckExitRequested = true;
                 Application.Exit();
             }
             finally
@@ -165,7 +171,9 @@ namespace IXNEDEX.Podepisovac.GUI
             if (!localVersionMajorMinorBuild.Equals(myVersion))
             {
                 XtraMessageBox.Show("Local ApiKey × DB ApiKey for this version mismatch." + Environment.NewLine + "The application will exit.");
+                versionCheckExitRequested = true;
                 Application.Exit();
+                return;
             }
 
             //kontrola s chybným výsledkem, tj. failing check required to pass:
@@ -176,6 +184,7 @@ namespace IXNEDEX.Podepisovac.GUI
             {
                 XtraMessageBox.Show($"Tato verze aplikace {app.Nazev} ({myVersion}) je vyřazena." + Environment.NewLine +
                     $"Prosím nainstalujte si aktuální verzi: {currentVersion}.");
+                versionCheckExitRequested = true;
                 Application.Exit();
                 return;
             }
