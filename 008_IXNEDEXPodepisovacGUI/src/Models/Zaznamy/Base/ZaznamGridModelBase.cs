@@ -141,11 +141,11 @@ namespace IXNEDEX.Podepisovac.GUI.Models.Zaznamy.Base
         [Display(Name = "Stavební objekt")]
         public string StavebniObjektStr
         {
-            // The object is declared nullable, but this reads its name directly, so a row without
-            // an object throws when this column is shown.
+            // The object is declared nullable, so a row without an object shows an empty cell in
+            // this column.
             get
             {
-                return StavebniObjekt.Nazev;
+                return StavebniObjekt?.Nazev;
             }
         }
 
