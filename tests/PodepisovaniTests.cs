@@ -101,6 +101,10 @@ namespace IXNEDEX.Podepisovac.Tests
         public void J19_TwoSignedRecordsAreSavedAsOnePdfWithTheirFilesAttached()
         {
             var uc = Records(new ZaznamyUC { IncludeSignedRecords = true }, 11);
+            Assert.DoesNotContain(uc.Items, z => z.ID == 101);
+            uc.IncludeUnsignedRecords = true;
+            Click(uc, "reloadBarButtonItem_ItemClick");
+            PumpUntil(() => uc.Items.Any(z => z.ID == 101) && uc.Items.Any(z => z.ID == 103));
             SelectRows(uc, 103, 105);
             var path = Path.Combine(Path.GetTempPath(), "podepisovani-zaznamy.pdf");
             File.Delete(path);

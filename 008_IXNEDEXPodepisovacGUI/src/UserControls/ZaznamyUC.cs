@@ -369,14 +369,19 @@ namespace IXNEDEX.Podepisovac.GUI.UserControls
       private async Task<List<IXNEDEX.API.Models.Zaznamy.Base.ZaznamBase>> GetZaznamy(int stavebniObjektID)
       {
          // The flags are checked in priority order. To-be-signed wins and ignores From/To. If both
-         // signed and unsigned are set, only signed records are loaded.
+         // signed and unsigned are set, both kinds of records are loaded.
          if (OnlyToBeSignedRecords) // zaznamyKPodepsaniCheckBox.Checked
          {
             return await client.GetAllZaznamyKPodepsaniAsync(stavebniObjektID);
          }
          else if (IncludeSignedRecords) // zobrazitPodepsaneZaznamyCheckBox.Checked
          {
-            return await client.GetAllPodepsaneZaznamyAsync(stavebniObjektID, From, To);
+            var zaznamy = new List<IXNEDEX.API.Models.Zaznamy.Base.ZaznamBase>(await client.GetAllPodepsaneZaznamyAsync(stavebniObjektID, From, To));
+            if (IncludeUnsignedRecords) // zobrazitNepodepsaneZaznamyCheckBox.Checked
+            {
+               zaznamy.AddRange(await client.GetAllNepodepsaneZaznamyLibovolnyDenikAsync(stavebniObjektID, From, To));
+            }
+            return zaznamy;
          }
          else if (IncludeUnsignedRecords) // zobrazitNepodepsaneZaznamyCheckBox.Checked
          {
