@@ -93,8 +93,8 @@ namespace IXNEDEX.Podepisovac.GUI.Zaznamy.UIServices
             }
 
             var totalUploadedCount = await TryUploadSignedPdfs(signedPdfs, cert.ID, showLoadingOn);
-            // Upload stops at the first failing request by throwing, so a count below the total is
-            // reported as, for example, 3 of 5 uploaded.
+            // Upload stops at the first failing request and shows its error, so a count below the
+            // total is reported as, for example, 3 of 5 uploaded.
             if (totalUploadedCount != signedPdfs.Count)
             {
                 XtraUserControlWithDesignModeFlag.ShowInfo($"{totalUploadedCount} z {signedPdfs.Count} podepsaných PDF záznamů odesláno do systému.");
@@ -351,6 +351,11 @@ namespace IXNEDEX.Podepisovac.GUI.Zaznamy.UIServices
                     await client.UploadSignedZaznamPdfAsync(insertDTO);
                     totalUploadedCount++;
                 }
+                return totalUploadedCount;
+            }
+            catch (Exception ex)
+            {
+                XtraUserControlWithDesignModeFlag.ShowError(ex.Message);
                 return totalUploadedCount;
             }
             finally
