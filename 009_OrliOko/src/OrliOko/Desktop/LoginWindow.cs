@@ -159,6 +159,11 @@ namespace OrliOko.Desktop
             // Serialises attempts from the button, the Enter key and auto-login. A later call
             // waits until the earlier one has finished.
             await LogInLock.WaitAsync();
+            if (authState.User != null)
+            {
+                LogInLock.Release();
+                return;
+            }
             SetLoggingInUIState();
             try
             {
@@ -195,8 +200,7 @@ namespace OrliOko.Desktop
         private async Task<bool> TryLogInInternal(bool isAutoLogin = false)
         {
             // The caller must already hold LogInLock (count 0) and no user may be logged in yet. A
-            // second queued attempt that runs after a successful one finds authState.User set and
-            // throws here.
+            // second queued attempt that runs after a successful one returns early in TryLogIn.
             if (LogInLock.CurrentCount != 0 || authState.User != null)
                 throw new InvalidOperationException("You programmer are doing something wrong");
 
