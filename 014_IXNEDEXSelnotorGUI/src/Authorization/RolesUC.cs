@@ -10,7 +10,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DIHelpers;
 using LoadingPanel;
+using WinForms.FileHelpers;
 using WinForms.GridHelpers.Extensions;
+using WinForms.GridHelpers.Utils;
 using WinForms.Utils;
 using IXNEDEX.Selnotor.Authorization.Helpers.Global;
 using IXNEDEX.Selnotor.Client.Auth;
@@ -79,6 +81,11 @@ namespace IXNEDEX.Selnotor.GUI.Authorization
         private async void reloadButton_ItemClick(object sender, ItemClickEventArgs e)
         {
             await Reload();
+        }
+
+        private void exportToExcelButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            FileUtils.OpenInExcel(GridControlUtils.ExportToExcel(grid, "export.xlsx"));
         }
 
         private async void RolesUC_Load(object sender, EventArgs e)
@@ -267,6 +274,7 @@ namespace IXNEDEX.Selnotor.GUI.Authorization
             exportToExcelButton.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("exportToExcelButton.ImageOptions.SvgImage");
             exportToExcelButton.Name = "exportToExcelButton";
             exportToExcelButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            exportToExcelButton.ItemClick += exportToExcelButton_ItemClick;
             // 
             // editButton
             // 
