@@ -224,7 +224,7 @@ namespace IXNEDEX.Selnotor.GUI.Certifikaty {
                 CertifikatGridModel item = gridView.GetItem<CertifikatGridModel>(info.RowHandle);
                 // The string must match the FieldName of colDisplayedImage. Rows without an image
                 // ignore the double-click.
-                if (info.Column.FieldName == "DisplayedImage" && item.Image != null) {
+                if (info.Column?.FieldName == "DisplayedImage" && item.Image != null) {
                     // The ID in the file name keeps two certificates with the same type and user
                     // from sharing a file.
                     FileUtils.SaveToTempPathAndOpen($"obrázek certifikátu {item.TypNazev} {item.UserName} ID {item.ID}.png", item.Image);
