@@ -22,12 +22,13 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GeodetickaEvidenceUC));
             DevExpress.Utils.SuperToolTip superToolTip32 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem32 = new DevExpress.Utils.ToolTipItem();
             this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.grid = new DevExpress.XtraGrid.GridControl();
-            this.geodetickyProtokolGridModelBindingSource = new System.Windows.Forms.BindingSource();
+            this.geodetickyProtokolGridModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colNazev = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -51,15 +52,15 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
             this.colPoznamka = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStavbaStr = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPredanoTomuKdoObjednal = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.stavbaSearchLookUpEdit = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemSearchLookUpEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
-            this.stavbaComboBoxModelBindingSource = new System.Windows.Forms.BindingSource();
+            this.stavbaComboBoxModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.repositoryItemSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.typGeodetickeEvidenceLookUpEdit = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemLookUpEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.typGeodetickeEvidenceComboBoxModelBindingSource = new System.Windows.Forms.BindingSource();
+            this.typGeodetickeEvidenceComboBoxModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.reloadButton = new DevExpress.XtraBars.BarButtonItem();
             this.addFromExistingButton = new DevExpress.XtraBars.BarButtonItem();
             this.addButton = new DevExpress.XtraBars.BarButtonItem();
