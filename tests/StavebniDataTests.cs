@@ -182,6 +182,10 @@ namespace IXNEDEX.Podepisovac.Tests
                 Assert.Equal(all.Where(p => p.VztahujeSeKObdobiOd.Month == 4 && p.VztahujeSeKObdobiOd.Year == 2025).Select(p => p.ID), uc.Items.Select(i => i.ID));
                 Assert.NotEmpty(uc.Items);
 
+                var april = uc.Items.Select(i => i.ID).ToList();
+                Await((Task)uc.GetType().GetMethod("Reload", Private).Invoke(uc, null));
+                Assert.Equal(april, uc.Items.Select(i => i.ID));
+
                 uc.DateFromToFilterIncludeOnlyFinished = true;
                 Assert.All(uc.Items, i => Assert.True(i.VztahujeSeKObdobiDo < new DateTime(2025, 5, 1)));
 

@@ -304,11 +304,11 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence
                 var items = geodetickeProtokoly.MapAll(GeodetickyProtokolGridModelUIMapper.Map);
 
                 // A separate copy is kept as the base for FilterDataFromTo. The freshly loaded
-                // list is shown without the current date filter.
+                // list is shown with the current date filter applied.
                 LastLoadedItems = items.ToList();
-                Items = items;
+                FilterDataFromTo(From, ToAdjusted);
 
-                if (Items.Count == 0 && Mode == UserControlMode.NormalMode)
+                if (items.Count == 0 && Mode == UserControlMode.NormalMode)
                     ShowInfo("Pro stavbu " + Stavba.Nazev + " nejsou dosud evidovány žádné protokoly.");
             }
             finally
