@@ -168,12 +168,12 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence {
     }
 
     public DateTime? VztahujeSeKObdobiOd {
-      get => (DateTime) vztahujeSeKeDniOdDateEdit.EditValue;
+      get => (DateTime?) vztahujeSeKeDniOdDateEdit.EditValue;
       set => vztahujeSeKeDniOdDateEdit.EditValue = value;
     }
 
     public DateTime? VztahujeSeKObdobiDo {
-      get => (DateTime) vztahujeSeKeDniDoDateEdit.EditValue;
+      get => (DateTime?) vztahujeSeKeDniDoDateEdit.EditValue;
       set => vztahujeSeKeDniDoDateEdit.EditValue = value;
     }
 
