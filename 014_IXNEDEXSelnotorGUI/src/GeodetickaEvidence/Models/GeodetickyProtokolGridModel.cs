@@ -68,11 +68,11 @@ namespace IXNEDEX.Selnotor.GUI.GeodetickaEvidence.Models
         public User? Overil { get; set; }
 
         /// <summary>
-        /// Overil is declared nullable but FullName is read without a check, so a row with no
-        /// verifier throws when this column is read.
+        /// Overil is declared nullable, so a row with no verifier shows an empty string in this
+        /// column.
         /// </summary>
         [Display(Name = "Ověřil")]
-        public string OverilStr => Overil.FullName;
+        public string OverilStr => Overil?.FullName ?? string.Empty;
 
         [Display(Name = "Datum ověření")]
         [DisplayFormat(DataFormatString = "d. M. yyyy")]
