@@ -144,6 +144,16 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
+        public void ChoosingACategoryEnablesOnlyWhatTheUsersRightsAllow()
+        {
+            LogInAs("svoboda", "heslo2");
+            var uc = Show(new KategorieTypuStrojuUC());
+            SelectInTree(uc, 6);
+            Assert.False(Field<BarButtonItem>(uc, "editButton").Enabled);
+            Assert.False(Field<BarButtonItem>(uc, "deleteButton").Enabled);
+        }
+
+        [Fact]
         public void CategoryWithTheNameOfASiblingIsRefused()
         {
             var insert = Show(new KategorieTypuStrojeInsertUpdateUC { Mode = UserControlMode.Insert, ParentIDToBeSelected = 1 });

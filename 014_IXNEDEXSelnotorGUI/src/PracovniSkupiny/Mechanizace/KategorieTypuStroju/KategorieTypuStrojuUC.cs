@@ -206,8 +206,8 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.Mechanizace.KategorieTypuStroju
         private void treeBrowserUC_SelectedObjectChanged(object? sender, TreeSelectorEventArgs e)
         {
             // With no selection, edit and delete have nothing to act on.
-            editButton.Enabled = e.Selected != null;
-            deleteButton.Enabled = e.Selected != null;
+            editButton.Enabled = e.Selected != null && globalAuthorizationService.HasRight(authState.AuthorizationInfo.Global, GlobalUserRightEnum.KategorieTypuStrojeUpdate);
+            deleteButton.Enabled = e.Selected != null && globalAuthorizationService.HasRight(authState.AuthorizationInfo.Global, GlobalUserRightEnum.KategorieTypuStrojeDelete);
         }
     }
 }
