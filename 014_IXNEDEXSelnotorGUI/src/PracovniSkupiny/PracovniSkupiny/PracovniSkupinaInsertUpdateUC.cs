@@ -351,6 +351,8 @@ public partial class PracovniSkupinaInsertUpdateUC : XtraUserControlWithDesignMo
         {
             this.ShowLoading("Ukládání základních informací...");
             await client.UpdatePracovniSkupinaBasicInfoAsync(ID.Value, input);
+            Original.Nazev = input.Nazev;
+            Original.Firma.ID = input.FirmaID;
             return true;
         }
         finally
