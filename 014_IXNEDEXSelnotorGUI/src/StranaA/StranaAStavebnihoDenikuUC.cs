@@ -252,7 +252,7 @@ namespace IXNEDEX.Selnotor.GUI.StranaA
 				return;
 			}
 
-			var stavebniObjektID = info.ID;
+			var stavebniObjektID = info.StavebniObjekt.ID;
 
 			try
 			{
