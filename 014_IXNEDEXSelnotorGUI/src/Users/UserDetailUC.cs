@@ -45,10 +45,11 @@ namespace IXNEDEX.Selnotor.GUI.Users
 
         /// <summary>
         /// Moves the group's single child into its own window and puts it back into the same group
-        /// when that window closes. The group must still hold that child when this runs.
+        /// when that window closes. A group whose child is already in a window is left as it is.
         /// </summary>
         private static void OpenContentInWindow(GroupControl groupControl)
         {
+            if (groupControl.Controls.Count == 0) return;
             var content = groupControl.Controls[0];
             var currentParentContainer = content.Parent;
 
