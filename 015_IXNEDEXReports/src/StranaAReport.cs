@@ -268,6 +268,10 @@ namespace IXNEDEX.Reports
 			{
 				this.opravneniTypNazevCell.NavigateUrl = "https://www.ckait.cz/expert/form/" + opravneni.Cislo;
 			}
+			else
+			{
+				this.opravneniTypNazevCell.NavigateUrl = string.Empty;
+			}
 		}
 
 		private void nazevSdruzeniZhotoviteluTable_BeforePrint(object sender, CancelEventArgs e)
@@ -306,7 +310,7 @@ namespace IXNEDEX.Reports
 			bool maUredniRazitko = opravneni.Typ.MaUredniRazitko;
 			// Cancelling stops this table for the current authorization only. The next row is
 			// evaluated again.
-			if (!maUredniRazitko)
+			if (!maUredniRazitko || !opravneni.Typ.PovinnyOtiskRazitkaNaStraneA)
 			{
 				e.Cancel = true;
 				return;
@@ -348,7 +352,7 @@ namespace IXNEDEX.Reports
 			bool maUredniRazitko = opravneni.Typ.MaUredniRazitko;
 			bool povinnyOtiskRazitkaNaStraneA = opravneni.Typ.PovinnyOtiskRazitkaNaStraneA;
 			// A type with an official stamp but no mandatory imprint on page A passes this check
-			// and also prints the stamp table. Both tables then show for the same authorization.
+			// and prints only in this table. The stamp table skips it.
 			if (maUredniRazitko && povinnyOtiskRazitkaNaStraneA)
 			{
 				e.Cancel = true;
