@@ -111,8 +111,9 @@ namespace Selnotor.Images.Windows.GDI
                     return source;
                 }
 
-                // The size probe has already read from the stream; decoding the full bitmap from
-                // the same stream relies on the bitmap constructor handling that position.
+                // The size probe has already read from the stream, so it is rewound before the full
+                // bitmap is decoded from the same stream.
+                ms1.Position = 0;
                 using (Bitmap bitmap = new Bitmap(ms1))
                 {
                     Bitmap resizedBitmap = bitmapScaler.ScaleBitmap(bitmap, newLargerDimension);
