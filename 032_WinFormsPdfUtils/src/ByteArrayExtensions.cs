@@ -11,7 +11,7 @@ namespace WinForms.PdfUtils
         /// </summary>
         public static BasicContainerWindow CreatePdfViewerWindow(this byte[] bytes, string windowTitle)
         {
-            var win = new BasicContainerWindow() { TitleText = "Elektronicky podepsaná stránka s informacemi o certifikátu" };
+            var win = new BasicContainerWindow() { TitleText = windowTitle };
             var ucViewer = new PdfViewerUC();
             win.Content = ucViewer;
             ucViewer.Pdf = bytes;
