@@ -81,11 +81,23 @@ namespace NamedPipesCommunication
 
         private void WaitForAndProcessIncomingMessage()
         {
+            NamedPipeServerStream namedPipeStream;
             try
             {
                 // A single server instance means only one client connects at a time; others wait
                 // or time out.
-                using (var namedPipeStream = new NamedPipeServerStream(namedPipeName, PipeDirection.In, maxNumberOfServerInstances: 1))
+                namedPipeStream = new NamedPipeServerStream(namedPipeName, PipeDirection.In, maxNumberOfServerInstances: 1);
+            }
+            catch (IOException ex)
+            {
+                // The pipe cannot be created; this is reported and ends the background task.
+                _ioExceptionHandler?.Invoke(ex);
+                throw;
+            }
+
+            try
+            {
+                using (namedPipeStream)
                 {
                     namedPipeStream.WaitForConnection();
                     using (var streamReader = new StreamReader(namedPipeStream))
