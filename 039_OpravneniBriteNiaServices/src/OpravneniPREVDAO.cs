@@ -57,7 +57,7 @@ public class OpravneniPREVDAO
         var columnHeaderIndexes = new Dictionary<string, int>();
         for (int column = 0; column <= sheet.Columns.LastUsedIndex; column++)
         {
-            var header = sheet[0, column].Value.TextValue.Trim();
+            var header = sheet[0, column].Value.TextValue?.Trim() ?? "";
             // Headers are trimmed, and a duplicate header keeps the rightmost column because later
             // writes overwrite earlier ones.
             columnHeaderIndexes[header] = column;
@@ -71,10 +71,13 @@ public class OpravneniPREVDAO
         {
             try
             {
-                string jmeno = sheet[row, columnHeaderIndexes[JmenoColumnHeader]].Value.TextValue.Trim();
-                string prijmeni = sheet[row, columnHeaderIndexes[PrijmeniColumnHeader]].Value.TextValue.Trim();
-                string oopIdentifikace = sheet[row, columnHeaderIndexes[CisloOpravneniColumnHeader]].Value.TextValue.Trim();
-                string konecOpravneni = sheet[row, columnHeaderIndexes[KonecPlatnostiColumnHeader]].Value.TextValue.Trim();
+                string jmeno = sheet[row, columnHeaderIndexes[JmenoColumnHeader]].Value.TextValue?.Trim() ?? "";
+                string prijmeni = sheet[row, columnHeaderIndexes[PrijmeniColumnHeader]].Value.TextValue?.Trim() ?? "";
+                string oopIdentifikace = sheet[row, columnHeaderIndexes[CisloOpravneniColumnHeader]].Value.TextValue?.Trim() ?? "";
+                var konecCell = sheet[row, columnHeaderIndexes[KonecPlatnostiColumnHeader]].Value;
+                string konecOpravneni = konecCell.IsDateTime
+                    ? konecCell.DateTimeValue.ToString("o")
+                    : konecCell.TextValue?.Trim() ?? "";
 
                 // A row counts as blank only when surname, first name and certificate number are
                 // all empty; an expiry date alone does not keep it.
