@@ -34,7 +34,8 @@ namespace ProblemDetailsHelperEx
         {
             // Detail is the human-readable explanation in the problem details, so callers get just
             // the message text.
-            return ParseProblemDetails(ex).Detail;
+            var problemDetails = ParseProblemDetails(ex);
+            return problemDetails != null ? problemDetails.Detail : ex.Message;
         }
     }
 }
