@@ -110,10 +110,10 @@ namespace WinForms.ProgressLoadingPanel
 
         private static void CenterToControl(Control master, Control slave)
         {
-            // The panel is added to master.Controls, yet master.Left and master.Top are added
-            // here, so it is centered only when master sits at its parent's origin.
-            slave.Left = (master.Width - slave.Width) / 2 + master.Left;
-            slave.Top = (master.Height - slave.Height) / 2 + master.Top;
+            // The panel is added to master.Controls, so its position is relative to master
+            // and master's own Left and Top are not added here.
+            slave.Left = (master.Width - slave.Width) / 2;
+            slave.Top = (master.Height - slave.Height) / 2;
         }
 
         private static Color GetBackgroundColorForCurrentTheme()
