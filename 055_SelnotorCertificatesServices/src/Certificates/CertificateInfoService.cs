@@ -23,9 +23,8 @@ public class CertificateInfoService : ICertificateInfoService
 
     private List<KeyValuePair<string, string>> GetCertificateFieldInfoKvps(string certificateField)
     {
-        // Splitting on every comma also splits a quoted value that contains a comma, so its pieces
-        // become separate items.
-        var items = certificateField.Split(ItemsSeparator);
+        // Commas inside a quoted value do not split it, so the value stays one item.
+        var items = SplitOutsideQuotes(certificateField);
         var kvps = new List<KeyValuePair<string, string>>();
         foreach (var item in items)
         {
@@ -46,6 +45,27 @@ public class CertificateInfoService : ICertificateInfoService
             }
         }
         return kvps;
+    }
+
+    private static List<string> SplitOutsideQuotes(string field)
+    {
+        var items = new List<string>();
+        var inQuotes = false;
+        var start = 0;
+        for (var i = 0; i < field.Length; i++)
+        {
+            if (field[i] == '"')
+            {
+                inQuotes = !inQuotes;
+            }
+            else if (field[i] == ItemsSeparator && !inQuotes)
+            {
+                items.Add(field.Substring(start, i - start));
+                start = i + 1;
+            }
+        }
+        items.Add(field.Substring(start));
+        return items;
     }
 
     public List<CertificateAttribute> GetCertificateSubjectInfo(X509Certificate certificate)
