@@ -56,10 +56,10 @@ public class CertificateService : ICertificateService
         {
             certificate = ValidOrNull(certificate, validationStrategy);
         }
-        if (customValidationFunction != null)
+        if (customValidationFunction != null && certificate != null)
         {
-            // When validation has already nulled the certificate, the custom function receives
-            // null and must handle it.
+            // When validation has already nulled the certificate, the custom function is not
+            // called.
             certificate = CustomValidOrNull(certificate, customValidationFunction);
         }
         return certificate;
