@@ -201,17 +201,17 @@ namespace Selnotor.Certificates.UI
 
         private void ExpandCollapseAllMasterDetailRows(bool value)
         {
-            // This walks the rows held in the view's layout info rather than the data source, so
-            // it depends on the grid having laid out its rows.
-            foreach (GridDataRowInfo rowInfo in ((GridViewInfo)gridView.GetViewInfo()).RowsInfo)
+            // This walks every data row handle of the view, so it does not depend on which rows
+            // the grid has laid out on screen.
+            for (int rowHandle = 0; rowHandle < gridView.DataRowCount; rowHandle++)
             {
                 if (value)
                 {
-                    gridView.ExpandMasterRow(rowInfo.RowHandle);
+                    gridView.ExpandMasterRow(rowHandle);
                 }
                 else
                 {
-                    gridView.CollapseMasterRow(rowInfo.RowHandle);
+                    gridView.CollapseMasterRow(rowHandle);
                 }
             }
         }
