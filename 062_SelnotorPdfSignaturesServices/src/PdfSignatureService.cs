@@ -48,17 +48,26 @@ public class PdfSignatureService : IPdfSignatureService
             return new List<Selnotor.Pdf.Signatures.API.Models.PdfSignatureInfo>();
         }
 
-        var signatureInfo = signatureInfos[0];
+        foreach (var signatureInfo in signatureInfos)
+        {
+            var signature = pdfDocumentSigner.GetPdfPkcs7Signature(signatureInfo.FieldName);
+            var cert = signature.GetSignatureCertificate();
+            if (!signature.VerifySignature())
+            {
+                throw new System.Security.Cryptography.CryptographicException(
+                    $"Signature in field '{signatureInfo.FieldName}' is not valid.");
+            }
 
-        var signature = pdfDocumentSigner.GetPdfPkcs7Signature(signatureInfo.FieldName);
-        var cert = signature.GetSignatureCertificate();
-        signature.VerifySignature();
+            var authorName = cert.IssuerName.Name;
+            cert.Verify();
 
-        var authorName = cert.IssuerName.Name;
-        cert.Verify();
-
-        var signingDate = signature.GetTimeStampDate();
-        signature.VerifyTimeStamp();
+            var signingDate = signature.GetTimeStampDate();
+            if (signingDate != null && !signature.VerifyTimeStamp())
+            {
+                throw new System.Security.Cryptography.CryptographicException(
+                    $"Time stamp of signature in field '{signatureInfo.FieldName}' is not valid.");
+            }
+        }
 
         return signatureInfos.MapAll(PdfSignatureInfoMapper.Map);
     }
