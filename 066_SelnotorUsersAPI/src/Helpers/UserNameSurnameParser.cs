@@ -11,7 +11,7 @@ namespace Selnotor.Users.API.Helpers
         /// </summary>
         public static (string Name, string Surname) StripTitles(string fullNameWithTitles)
         {
-            var parts = fullNameWithTitles.Split();
+            var parts = fullNameWithTitles.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             // Any word containing a dot is taken as a title and dropped, so "Ing. Jan Novak,
             // Ph.D." keeps "Jan" and "Novak,".
             var partsClean = parts.Where(part => !part.Contains(".")).ToList();
