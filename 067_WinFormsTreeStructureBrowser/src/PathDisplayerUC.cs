@@ -53,6 +53,7 @@ namespace WinForms.TreeStructureBrowser
             var pathNodes = GetPathNodes(value);
             // PathFromRoot must hold at least one item, or this index throws.
             var rootNode = pathNodes[0];
+            pathDisplayer.Properties.Nodes.Add(rootNode);
             var rootNodePath = GetPathStringFromRootNode(rootNode);
             pathDisplayer.Path = rootNodePath;
         }
