@@ -162,7 +162,7 @@ namespace WinForms.TreeStructureBrowser
         private void SelectByID(int ID)
         {
             TreeListNode node = FindByID(ID);
-            TreeStructureBrowserModel found = Items.Where(item =>
+            TreeStructureBrowserModel found = Items?.Where(item =>
             {
                 return item.ID == ID;
             })
