@@ -62,7 +62,10 @@ namespace UrlHandlingProcess
 
 		public void Dispose()
 		{
-			_processInstancesSynchronizationMutex?.ReleaseMutex();
+			if (_running)
+			{
+				_processInstancesSynchronizationMutex?.ReleaseMutex();
+			}
 			_processInstancesSynchronizationMutex?.Dispose();
 		}
 
