@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Runtime.InteropServices;
@@ -19,6 +20,9 @@ public class FontLoadUtils
         [In] ref uint pcFonts
     );
 
+    // Buffers handed to AddMemoryFont must outlive the collections that use them.
+    private static readonly List<IntPtr> fontBuffers = new List<IntPtr>();
+
     public static PrivateFontCollection GetFontCollection(byte[] font)
     {
         PrivateFontCollection fontCollection = new PrivateFontCollection();
@@ -35,7 +39,10 @@ public class FontLoadUtils
             AddFontMemResourceEx(pointer, (uint)font.Length, IntPtr.Zero, ref dummy);
 
         fontCollection.AddMemoryFont(pointer, font.Length);
-        Marshal.FreeCoTaskMem(pointer);
+        lock (fontBuffers)
+        {
+            fontBuffers.Add(pointer);
+        }
 
         return fontCollection;
     }
