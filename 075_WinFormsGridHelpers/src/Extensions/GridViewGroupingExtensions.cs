@@ -7,8 +7,8 @@ namespace WinForms.GridHelpers.Extensions
     public static class GridViewGroupingExtensions
     {
         /// <summary>
-        /// Returns 0 when DataSource is not an IList. Otherwise it checks visible indices 0 to the
-        /// item count minus 1 and counts the group rows among them. With onlyFirstLevel set, only
+        /// Returns 0 when DataSource is not an IList. Otherwise it checks all visible row indices
+        /// and counts the group rows among them. With onlyFirstLevel set, only
         /// level-0 groups are counted.
         /// </summary>
         public static int GetGroupRowsCount(this GridView gridView, bool onlyFirstLevel = true) {
@@ -17,7 +17,7 @@ namespace WinForms.GridHelpers.Extensions
 
             int groupCount = 0;
 
-            for (int i = 0; i < dataSource.Count; i++)
+            for (int i = 0; i < gridView.RowCount; i++)
             {
                 int rowHandle = gridView.GetVisibleRowHandle(i);
                 if (gridView.IsGroupRow(rowHandle))
