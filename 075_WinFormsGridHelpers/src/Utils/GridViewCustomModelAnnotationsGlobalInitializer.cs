@@ -83,6 +83,7 @@ namespace WinForms.GridHelpers.Utils
                 }
 
                 RegisteredGrids.Add(grid);
+                grid.Disposed += (s, e) => RegisteredGrids.Remove(grid);
             }
 
             foreach (Control child in control.Controls)
