@@ -36,7 +36,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J22, J39-J44, J47-J54: labels, imports, persons, companies, role settings and users' roles, through the
+    // Labels, imports, persons, companies, role settings and users' roles, through the
     // screens as MainWindow opens them. Edits other tests rely on are put back afterwards.
     public class AdministraceTests : IDisposable
     {

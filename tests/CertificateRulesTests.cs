@@ -7,7 +7,7 @@ using Xunit;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // Rules a certificate goes through when it is added to the system (J25).
+    // Rules a certificate goes through when it is added to the system.
     public class CertificateRulesTests
     {
         [Theory]

@@ -25,7 +25,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J25-J30, J45: certificates, timestamp sources, permissions and the outside registers, through the screens as
+    // Certificates, timestamp sources, permissions and the outside registers, through the screens as
     // MainWindow opens them.
     public class CertifikatyTests : IDisposable
     {
@@ -46,7 +46,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J25_LocalCertificateIsAddedOnceGetsAnImageAndIsDeleted()
+        public void LocalCertificateIsAddedOnceGetsAnImageAndIsDeleted()
         {
             var cert = LocalCertificate();
             try
@@ -90,7 +90,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J25_CertificateUsedForSignedRecordsIsNotDeleted()
+        public void CertificateUsedForSignedRecordsIsNotDeleted()
         {
             boxes = AnswerMessageBoxes(DialogResult.Yes);
             var uc = Show(new CertifikatyUC { Mode = UserControlMode.AddingNewAndModifyingOwn });
@@ -102,7 +102,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J26_TimestampSourceIsAddedEditedAndDeleted()
+        public void TimestampSourceIsAddedEditedAndDeleted()
         {
             boxes = AnswerMessageBoxes(DialogResult.Yes);
             var uc = Show(new ZdrojKvalifikovanychCasovychRazitekUC());
@@ -132,7 +132,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J26_SourceOfACertificateIsNotDeletedAndOnlyTheOwnerEditsIt()
+        public void SourceOfACertificateIsNotDeletedAndOnlyTheOwnerEditsIt()
         {
             var e = Assert.ThrowsAny<ApiException>(() => Wait(Client.DeleteZdrojKvalifikovanychCasovychRazitekAsync(1)));
             Assert.Contains("používají certifikáty", e.Message);
@@ -142,7 +142,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J27_CertificatesOfAllUsersAreListed()
+        public void CertificatesOfAllUsersAreListed()
         {
             var uc = Show(new CertifikatyUzivateluUC());
             PumpUntil(() => uc.Items?.Select(i => i.User.ID).Distinct().Count() >= 2);
@@ -150,7 +150,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J45_OnlyUnauthorisedSignaturesAreListedFirst()
+        public void OnlyUnauthorisedSignaturesAreListedFirst()
         {
             var uc = Show(new ZaznamyPodepsaniZaznamuUC());
             PumpUntil(() => uc.Items?.Count > 0);
@@ -163,7 +163,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J28_PermissionIsCheckedInTheRegisterListedAndDeleted()
+        public void PermissionIsCheckedInTheRegisterListedAndDeleted()
         {
             boxes = AnswerMessageBoxes(DialogResult.Yes);
             var uc = Show(new OpravneniUC { Mode = UserControlMode.AddingNewAndModifyingOwn });
@@ -187,7 +187,7 @@ namespace IXNEDEX.Podepisovac.Tests
         [InlineData(17, "Xyz/1/PREV/2024", "nebylo v seznamu osvědčení (PREV) nalezeno")]
         [InlineData(1, "0004321", "má ukončenou platnost")]
         [InlineData(2, "1234/2015", "patří osobě Petr Svoboda")]
-        public void J28_PermissionNotMatchingTheRegisterIsRefused(int typ, string cislo, string message)
+        public void PermissionNotMatchingTheRegisterIsRefused(int typ, string cislo, string message)
         {
             var count = Wait(Client.GetAllOpravneniAsync()).Count;
             var insert = Show(new OpravneniInsertUC());
@@ -198,7 +198,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J29_PermissionsOfAllPersonsAreListed()
+        public void PermissionsOfAllPersonsAreListed()
         {
             var uc = Show(new OpravneniUC { Mode = UserControlMode.FullAcccess });
             PumpUntil(() => uc.Items?.Any(i => i.User.ID == 2) == true);
@@ -206,7 +206,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J30_CkaitNumberIsFoundOrNot()
+        public void CkaitNumberIsFoundOrNot()
         {
             var window = new KontrolaAutorizaceCkaitWindow();
             window.Show();

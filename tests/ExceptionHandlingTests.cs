@@ -10,7 +10,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J08, J09: the global handler's messages for known failures, and the e-mail report of any other
+    // The global handler's messages for known failures, and the e-mail report of any other
     // exception through the REST API.
     public class ExceptionHandlingTests
     {
@@ -45,7 +45,7 @@ namespace IXNEDEX.Podepisovac.Tests
         static async void FailAfterAwait()
         {
             await Task.Yield();
-            throw new InvalidOperationException("Chyba v testu J09");
+            throw new InvalidOperationException("Chyba v testu");
         }
 
         [Fact]

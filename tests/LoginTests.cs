@@ -15,7 +15,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J12–J16: status bar "Přihlásit" → LoginUIService → LoginWindow → server → AuthState → MainWindow's menus.
+    // Status bar "Přihlásit" → LoginUIService → LoginWindow → server → AuthState → MainWindow's menus.
     public class LoginTests
     {
         // Shows the login window (show) and, from its message loop, types each attempt and clicks

@@ -27,7 +27,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J17-J21, J23: signing records with the local certificate of novak (tests/make-cert.sh) and the stub TSA,
+    // Signing records with the local certificate of novak (tests/make-cert.sh) and the stub TSA,
     // through the screens as MainWindow opens them; the modal pickers are answered from a timer.
     public class PodepisovaniTests : IDisposable
     {
@@ -52,7 +52,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J17_RecordIsDownloadedByIdSignedWithTimestampAndUploaded()
+        public void RecordIsDownloadedByIdSignedWithTimestampAndUploaded()
         {
             var uc = Show(new IxnedexPodepisovaniZaznamuUC());
             uc.SetDocumentIDInputText(101);
@@ -68,7 +68,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J17_UnknownRecordIdEndsWithTheServersErrorAndAnEmptyForm()
+        public void UnknownRecordIdEndsWithTheServersErrorAndAnEmptyForm()
         {
             var uc = Show(new IxnedexPodepisovaniZaznamuUC());
             uc.SetDocumentIDInputText(99999);
@@ -82,7 +82,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J18_TwoSelectedRecordsAreSignedInBatch()
+        public void TwoSelectedRecordsAreSignedInBatch()
         {
             var uc = Records(new ZaznamyUC { OnlyToBeSignedRecords = true }, null);
             Click(uc, "loadAllStavebniObjektyZaznamyButton_ItemClick");
@@ -98,7 +98,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J19_TwoSignedRecordsAreSavedAsOnePdfWithTheirFilesAttached()
+        public void TwoSignedRecordsAreSavedAsOnePdfWithTheirFilesAttached()
         {
             var uc = Records(new ZaznamyUC { IncludeSignedRecords = true }, 11);
             Assert.DoesNotContain(uc.Items, z => z.ID == 101);
@@ -136,7 +136,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J21_LabelIsAddedToAndRemovedFromSelectedRecords()
+        public void LabelIsAddedToAndRemovedFromSelectedRecords()
         {
             var uc = Records(new ZaznamyUC { IncludeSignedRecords = true }, 11);
             bool Labelled() => uc.Items.Single(z => z.ID == 105).Stitky.Any(s => s.ID == 1);
@@ -155,7 +155,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J23_SignaturesWindowShowsSignerAndTime()
+        public void SignaturesWindowShowsSignerAndTime()
         {
             var row = Signatures(signedPdf.Value).Single();
 
@@ -165,7 +165,7 @@ namespace IXNEDEX.Podepisovac.Tests
 
         // The signed record signed twice more in the window: every signature's byte range still verifies (BouncyCastle over the file).
         [Fact]
-        public void J23_SignaturesAddedInTheWindowKeepTheEarlierOnesValid()
+        public void SignaturesAddedInTheWindowKeepTheEarlierOnesValid()
         {
             using var window = new DocumentSignaturesOverviewWindow { File = new FileModel { Name = "zaznam.pdf", Path = "/tmp/zaznam.pdf", Data = signedPdf.Value } };
             X509Certificate2 local = null;
@@ -237,7 +237,7 @@ namespace IXNEDEX.Podepisovac.Tests
             return uc;
         }
 
-        // A records list (J18-J21) on construction 1 (and the given diary).
+        // A records list on construction 1 (and the given diary).
         static ZaznamyUC Records(ZaznamyUC uc, int? diary)
         {
             Show(uc);

@@ -23,7 +23,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J36-J38, J46 (J06's target): work groups, machine types and their categories, and the use of a
+    // Work groups, machine types and their categories, and the use of a
     // work group on a daily record, through the screens as MainWindow opens them.
     public class PracovniSkupinyTests : IDisposable
     {
@@ -186,7 +186,7 @@ namespace IXNEDEX.Podepisovac.Tests
             Assert.Throws<TimeoutException>(() => PumpUntil(() => tabs.TabPages.Any(), 1000));
         }
 
-        // What the web link of J06 does once the user is checked.
+        // What the web link for persons and machinery does once the user is checked.
         static PouzitiPracovnichSkupinUC OpenPracovniciMechanizace(int zaznamID)
         {
             Await(Get<MainWindow>().OpenPracovniciMechanizaceWindow(zaznamID));

@@ -8,7 +8,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J01, J07, J10: the container as Program builds it, the version check at start, reads and
+    // The container as Program builds it, the version check at start, reads and
     // writes through RestApiClient against the server replacement.
     public class StartAndRestApiTests
     {

@@ -20,7 +20,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J31-J35: the construction data screens opened as MainWindow opens them, driven through their
+    // The construction data screens opened as MainWindow opens them, driven through their
     // handlers against the server replacement.
     public class StavebniDataTests
     {
@@ -83,7 +83,7 @@ namespace IXNEDEX.Podepisovac.Tests
         static string Opened(string log) => File.Exists(log) ? File.ReadAllText(log).Trim() : "";
 
         [Fact]
-        public void J31_StavebniObjektyListsTheUsersObjectsAndPrintsThoseOfTheSelectedConstruction()
+        public void StavebniObjektyListsTheUsersObjectsAndPrintsThoseOfTheSelectedConstruction()
         {
             LogIn();
             var log = FakeOpener();
@@ -118,7 +118,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J32_GeodetickaEvidenceAddsFromExistingEditsTheNoteAndDeletesAProtocol()
+        public void GeodetickaEvidenceAddsFromExistingEditsTheNoteAndDeletesAProtocol()
         {
             LogIn();
             var uc = OpenGeodetickaEvidence(UserControlMode.ByUserRights);
@@ -168,7 +168,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J32_MonthFilterKeepsProtocolsStartedInTheMonthAndTheOptionOnlyThoseAlsoFinished()
+        public void MonthFilterKeepsProtocolsStartedInTheMonthAndTheOptionOnlyThoseAlsoFinished()
         {
             LogIn();
             var uc = OpenGeodetickaEvidence(UserControlMode.ByUserRights);
@@ -196,7 +196,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J33_AllProtocolsListIsReadOnly()
+        public void AllProtocolsListIsReadOnly()
         {
             LogIn();
             var uc = OpenGeodetickaEvidence(UserControlMode.ReadOnlyAll);
@@ -211,7 +211,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J34_StranaAShowsTheDiaryAddsDocumentationAndParticipantAndExportsPdf()
+        public void StranaAShowsTheDiaryAddsDocumentationAndParticipantAndExportsPdf()
         {
             LogIn();
             var log = FakeOpener();
@@ -269,7 +269,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J34_CopyStranaAToAnotherDiaryChangesItOnTheServer()
+        public void CopyStranaAToAnotherDiaryChangesItOnTheServer()
         {
             LogIn();
             var stavba = Server(() => Client.GetAuthorizedStavbyForRightAsync(UserRightEnum.STRANA_A_SELECT)).Single(s => s.ID == 1);
@@ -309,7 +309,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J35_PrilohyAddsEditsOpensAndDeletesAnAttachment()
+        public void PrilohyAddsEditsOpensAndDeletesAnAttachment()
         {
             LogIn();
             var log = FakeOpener();
@@ -347,7 +347,7 @@ namespace IXNEDEX.Podepisovac.Tests
         }
 
         [Fact]
-        public void J35_AttachmentWithoutNameIsRefusedByTheScreenAndTheServer()
+        public void AttachmentWithoutNameIsRefusedByTheScreenAndTheServer()
         {
             LogIn();
             var uc = OpenPrilohy();

@@ -17,7 +17,7 @@ using static IXNEDEX.Podepisovac.Tests.ProgramFixture;
 
 namespace IXNEDEX.Podepisovac.Tests
 {
-    // J02–J06, J55: registration of the protocol, links handed to the first instance and handled by
+    // Registration of the protocol, links handed to the first instance and handled by
     // IxnedexPodepisovacUrlHandlingService, the settings window.
     public class UrlHandlingTests
     {
