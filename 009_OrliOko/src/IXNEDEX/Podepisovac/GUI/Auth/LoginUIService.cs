@@ -27,9 +27,6 @@ namespace IXNEDEX.Podepisovac.GUI.Auth
 
         public void TryAutoLogIn()
         {
-            string _s = WinForms.CredentialsPersisting.CredentialsHelper.SessionID;
-            bool _tmpSession = WinForms.CredentialsPersisting.CredentialsHelper.AutoLogIn;
-
             // Skip when the user did not choose to stay signed in or no session ID was saved.
             if (!WinForms.CredentialsPersisting.CredentialsHelper.AutoLogIn || string.IsNullOrEmpty(WinForms.CredentialsPersisting.CredentialsHelper.SessionID))
                 return;
