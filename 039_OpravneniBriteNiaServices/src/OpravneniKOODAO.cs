@@ -75,10 +75,10 @@ public class OpravneniKOODAO
                 string jmeno = sheet[row, columnHeaderIndexes[JmenoColumnHeader]].Value.TextValue?.Trim() ?? "";
                 string prijmeni = sheet[row, columnHeaderIndexes[PrijmeniColumnHeader]].Value.TextValue?.Trim() ?? "";
                 string oopIdentifikace = sheet[row, columnHeaderIndexes[CisloOpravneniColumnHeader]].Value.TextValue?.Trim() ?? "";
-                var konecOpravneniValue = sheet[row, columnHeaderIndexes[KonecPlatnostiColumnHeader]].Value;
-                string konecOpravneni = konecOpravneniValue.IsDateTime
-                    ? konecOpravneniValue.DateTimeValue.ToString()
-                    : konecOpravneniValue.TextValue?.Trim() ?? "";
+                var konecCell = sheet[row, columnHeaderIndexes[KonecPlatnostiColumnHeader]].Value;
+                string konecOpravneni = konecCell.IsDateTime
+                    ? konecCell.DateTimeValue.ToString("o")
+                    : konecCell.TextValue?.Trim() ?? "";
 
                 // A row counts as blank only when surname, first name and certificate number are
                 // all empty; an expiry date alone does not keep it.
