@@ -49,6 +49,7 @@ namespace IXNEDEX.Podepisovac.Tests
             Click(uc, "addButton");
             var insert = Opened<PracovniSkupinaInsertUpdateUC>();
             PumpUntil(() => insert.TypItems.Count > 0);
+            Assert.True(insert.TypItems.FindByID(1).ZapocitavaSeDoExportuZhotovitele);
             Click(insert, "saveButton");
             Assert.Contains("Vyplňte název", boxes);
             (insert.Nazev, insert.Firma, insert.Typ) = ("Četa mostu", insert.FirmaItems.FindByID(1), insert.TypItems.FindByID(1));

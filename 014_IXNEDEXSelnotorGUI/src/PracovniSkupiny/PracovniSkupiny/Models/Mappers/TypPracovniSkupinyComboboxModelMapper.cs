@@ -13,6 +13,7 @@ namespace IXNEDEX.Selnotor.GUI.PracovniSkupiny.PracovniSkupiny.Models.Mappers
                 Nazev = data.Nazev,
                 ObsahujeOsoby = data.ObsahujeOsoby,
                 ObsahujeMechanizaci = data.ObsahujeMechanizaci,
+                ZapocitavaSeDoExportuZhotovitele = data.ZapocitatDoExportuZhotovitele,
                 Strana = data.KomunikacniStrana.Nazev
             };
         }
