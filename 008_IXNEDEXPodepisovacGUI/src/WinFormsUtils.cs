@@ -18,13 +18,13 @@ namespace IXNEDEX.Podepisovac.GUI
         public static void ExecuteAfter(Action voidFunction, int miliseconds)
         {
             // Windows Forms timer ticking on the UI thread; Interval must be positive. Stopping
-            // after the call makes the action run once.
+            // before the call makes the action run once, even if it shows a modal dialog or throws.
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
             t.Interval = miliseconds;
             t.Tick += new EventHandler((object sender, EventArgs eventArg) =>
             {
-                voidFunction(); //executes the submitted method
                 t.Stop();
+                voidFunction(); //executes the submitted method
             });
             t.Start();
         }
